@@ -1,0 +1,16 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Threading.Tasks;
+
+namespace Police.Base.Interfaces;
+
+/// <summary>
+/// Stores the selected mode; DeleteModeFileAsync removes the saved choice.
+/// </summary>
+[ExcludeFromCodeCoverage]
+public interface IModeSelectionService
+{
+    Task EnsureModeWrittenAsync();
+    Task SetModeAsync(string mode);
+    Task<string> GetModeAsync();
+    Task DeleteModeFileAsync();
+}

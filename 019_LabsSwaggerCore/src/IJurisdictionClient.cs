@@ -1,0 +1,14 @@
+using System = global::System;
+
+namespace Labs.Swagger.Core
+{
+    [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.15.10.0 (NJsonSchema v10.6.10.0 (Newtonsoft.Json v13.0.0.0))")]
+    public interface IJurisdictionClient
+    {
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<System.Collections.Generic.ICollection<Jurisdiction>> GetManyAsync(System.Nullable<System.Guid> agencyId = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<Jurisdiction> GetOfficerJurisdictionAsync(System.Nullable<System.Guid> agencyId, System.Threading.CancellationToken cancellationToken = default);
+    }
+}
