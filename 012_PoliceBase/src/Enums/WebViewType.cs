@@ -5,7 +5,6 @@ namespace Police.Base.Enums;
 /// <summary>
 /// The page kind to open in the web view; Url pairs with a caller-supplied address.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public enum WebViewType
 {
     Dashboard,

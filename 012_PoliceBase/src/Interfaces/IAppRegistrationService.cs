@@ -6,7 +6,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// Each call reports success as a bool result.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface IAppRegistrationService
 {
     Task<bool> RegisterApp();

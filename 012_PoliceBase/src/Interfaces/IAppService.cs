@@ -7,7 +7,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// App-wide window, startup and cache operations.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface IAppService
 {
     void Exit();

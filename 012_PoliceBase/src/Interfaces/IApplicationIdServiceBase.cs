@@ -6,7 +6,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// Keeps a set of app ids; call InitializeAsync before the lookups.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface IApplicationIdServiceBase
 {
     Task InitializeAsync();

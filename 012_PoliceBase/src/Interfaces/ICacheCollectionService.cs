@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 
 namespace Police.Base.Interfaces;
 
-[ExcludeFromCodeCoverage]
 public interface ICacheCollectionService
 {
     /// <summary>

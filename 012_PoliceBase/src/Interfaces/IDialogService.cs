@@ -6,7 +6,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// Shows modal dialogs and returns the user's choice.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface IDialogService
 {
     Task SettingsDialogAsync();

@@ -6,7 +6,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// LogOutWithoutValidation is a separate path from LogOutAsync.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface ILogoutService
 {
     Task LogOutAsync();

@@ -6,7 +6,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// Stores the selected mode; DeleteModeFileAsync removes the saved choice.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface IModeSelectionService
 {
     Task EnsureModeWrittenAsync();

@@ -8,7 +8,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// Page and window navigation for the app.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface INavigationService
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 
 namespace Police.Base.Interfaces;
 
-[ExcludeFromCodeCoverage]
 public interface ISystemInfoService
 {
     /// <summary>

@@ -7,7 +7,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// Current app theme, read through Theme.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface IThemeService
 {
     Theme Theme { get; }

@@ -7,7 +7,6 @@ namespace Police.Base.Interfaces;
 /// <summary>
 /// Opens a URI; query first to learn whether it can be handled.
 /// </summary>
-[ExcludeFromCodeCoverage]
 public interface IUriLauncherService
 {
     Task LaunchUriAsync(Uri uri);
