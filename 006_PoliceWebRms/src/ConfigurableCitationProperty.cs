@@ -1,8 +1,8 @@
-using System = global::System;
 
 
 namespace Police.Web.Rms
 {
+    using System = global::System;
     [global::System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.6.2.0 (NJsonSchema v11.5.2.0 (Newtonsoft.Json v13.0.0.0))")]
 
     public class ConfigurableCitationProperty : Configurable {

@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Runtime;
 using Labs.Client.UIServices;
 using Police.Base;
-using Police.Base.EntityFramework.Library;
 
 
 namespace Police.Web.Rms

@@ -1,8 +1,8 @@
-using System = global::System;
 
 
 namespace Police.Web.Rms
 {
+    using System = global::System;
     /// <summary>
     /// This class holds one pick list per crash-report field. System.Text.Json fills
     /// ICollection&lt;T&gt; properties with a List&lt;T&gt;, so entries keep their JSON order and

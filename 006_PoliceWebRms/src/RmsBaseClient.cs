@@ -20,10 +20,9 @@ namespace Police.Web.Rms
             var httpClient = await base.CreateHttpClientAsync(cancellationToken);
             //!保存设备定位等信息
             httpClient.DefaultRequestHeaders.Add("deviceId", AppServices.GetService<IDeviceService>().DeviceId);
-            // Coordinates use the current culture's ToString, so a comma-decimal locale sends
-            // "12,5"; the header values follow the device's culture.
-            httpClient.DefaultRequestHeaders.Add("longitude", AppServices.GetService<ILocator>().Position.Longitude.ToString());
-            httpClient.DefaultRequestHeaders.Add("latitude", AppServices.GetService<ILocator>().Position.Latitude.ToString());
+            // Coordinates use the invariant culture, so a comma-decimal locale still sends "12.5".
+            httpClient.DefaultRequestHeaders.Add("longitude", AppServices.GetService<ILocator>().Position.Longitude.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            httpClient.DefaultRequestHeaders.Add("latitude", AppServices.GetService<ILocator>().Position.Latitude.ToString(System.Globalization.CultureInfo.InvariantCulture));
             httpClient.DefaultRequestHeaders.Add("deviceName", AppServices.GetService<IDeviceService>().DeviceName);
             return httpClient;
         }
