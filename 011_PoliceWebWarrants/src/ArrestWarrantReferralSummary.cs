@@ -1,6 +1,6 @@
-using System = global::System;
 
 namespace Police.Web.Warrants {
+    using System = global::System;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "14.6.2.0 (NJsonSchema v11.5.2.0 (Newtonsoft.Json v13.0.0.0))")]
     public class ArrestWarrantReferralSummary : System.ComponentModel.INotifyPropertyChanged
     {
