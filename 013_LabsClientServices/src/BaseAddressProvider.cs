@@ -1,5 +1,5 @@
 using Labs.Client.Net;
-using Labs.WinUI.Net;
+using Start = Police.Web.Start;
 
 namespace Labs.Client.Services;
 

@@ -1,6 +1,8 @@
+using ApiServer;
 using Labs.Client.Net;
 using Microsoft.Extensions.DependencyInjection;
 using Police.Base.Extensions;
+using Police.Web.Start;
 using StandIns;
 
 // The program keeps one static service provider, so tests that set it up run one at a time.
@@ -11,23 +13,28 @@ namespace Police365.Tests;
 /// <summary>
 /// Builds the service provider through AppServicesExtentions.Setup with the registrations the
 /// program makes for HTTP clients, and the stand-ins of plan D11 in place of sign-in and Windows.
+/// Each setup starts a fresh stand-in API server on a free local port and points the Start
+/// service setting at it, so base addresses come from its Start service.
 /// </summary>
 static class TestServices
 {
     public static StandInAuthenticator Authenticator { get; private set; }
 
-    public static StandInBaseAddressProvider BaseAddresses { get; private set; }
+    public static StubApiServer Server { get; private set; }
 
     public static void Setup(Action<IServiceCollection> register = null)
     {
+        Server?.DisposeAsync().AsTask().GetAwaiter().GetResult();
+        Server = StubApiServer.StartAsync().GetAwaiter().GetResult();
+        StartBaseClient.BaseUrl = Server.Address + "start/";
         Authenticator = new StandInAuthenticator();
-        BaseAddresses = new StandInBaseAddressProvider();
         AppServicesExtentions.Setup(services =>
         {
             services.AddTransient<IHttpClientInitializer, HttpClientInitializer>();
             services.AddSingleton<IBaseAddressCache, BaseAddressCache>();
             services.AddSingleton<IClientInformationProvider, StandInClientInformationProvider>();
-            services.AddSingleton<IBaseAddressProvider>(BaseAddresses);
+            services.AddSingleton<IModeProvider, StandInModeProvider>();
+            services.AddSingleton<IBaseAddressProvider, Labs.Client.Services.BaseAddressProvider>();
             services.AddSingleton<IAuthenticator>(Authenticator);
             register?.Invoke(services);
         });
