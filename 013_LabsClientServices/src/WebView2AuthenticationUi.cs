@@ -101,8 +101,8 @@ internal class WebView2AuthenticationUi : ICustomWebUi
                     var loginCompleted = false;
 
                     // Ensure CoreWebView2 is initialized before use.
-                    await webView2.EnsureCoreWebView2Async();
                     webView2.CoreWebView2Initialized += (sender, e) => WebView2Control_CoreWebView2Initialized(webView2, e);
+                    await webView2.EnsureCoreWebView2Async();
                     webView2.NavigationStarting += (sender, e) =>
                     {
                         // The ring is shown on each navigation and hidden in NavigationCompleted,

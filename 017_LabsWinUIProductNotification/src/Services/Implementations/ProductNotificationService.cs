@@ -433,7 +433,6 @@ public class ProductNotificationService : IProductNotificationService, IDisposab
             var subscription = _hubConnection.On<VersionUpdateNotification>("VersionUpdated", versionUpdate =>
             {
                 handler?.Invoke(versionUpdate);
-                VersionUpdateReceived?.Invoke(versionUpdate);
             });
 
             _eventSubscriptions.Add(subscription);
@@ -454,7 +453,6 @@ public class ProductNotificationService : IProductNotificationService, IDisposab
             var subscription = _hubConnection.On<VersionUpdateNotification>("VersionUpdateToastReceived", versionUpdate =>
             {
                 handler?.Invoke(versionUpdate);
-                VersionUpdateToastReceived?.Invoke(versionUpdate);
             });
 
             _eventSubscriptions.Add(subscription);
@@ -494,7 +492,8 @@ public class ProductNotificationService : IProductNotificationService, IDisposab
 
         _disposed = true;
 
-        await DisconnectAsync();
+        await _connectionSemaphore.WaitAsync();
+        await DisconnectInternalAsync();
 
         _connectionSemaphore?.Dispose();
         _cacheSemaphore?.Dispose();

@@ -105,7 +105,7 @@ public class ToastNotificationsService : IToastNotificationsService
             }
 
             // Always show generic update notification without version comparison
-            var toast = new VersionUpdateToastNotification(versionUpdate, _logger, useGenericDownload: true);
+            var toast = new VersionUpdateToastNotification(versionUpdate, _logger, generic: true);
             if (toast?.Notification != null)
             {
                 ShowToastNotification(toast.Notification);

@@ -92,11 +92,10 @@ public class DynamicFieldsHelper
     private void Host_Unloaded(object sender, RoutedEventArgs e) => Dispose();
 
     /// <summary>
-    /// The static event can fire from any host's controls and any thread, so loading is sent to a
-    /// dispatcher, falling back to the main view when the current thread has no window.
+    /// The static event can fire from any host's controls and any thread, so loading is sent to the
+    /// host's dispatcher queue.
     /// </summary>
-    private async void DynamicFieldProperties_DynamicFieldLoaded(Control control) => await (CoreWindow.GetForCurrentThread()?.Dispatcher ?? CoreApplication.MainView.Dispatcher)
-        .RunAsync(CoreDispatcherPriority.Normal, () => LoadDynamicField(control));
+    private void DynamicFieldProperties_DynamicFieldLoaded(Control control) => host.DispatcherQueue.TryEnqueue(() => LoadDynamicField(control));
 
     private void LoadDynamicField(Control control)
     {
@@ -117,7 +116,7 @@ public class DynamicFieldsHelper
     {
         // Rejects controls from other screens: the static load event reaches every helper, and
         // only controls sharing the host's base URI belong here.
-        return host.Dispatcher.HasThreadAccess && HasSameBaseUriAsHost(control) &&
+        return host.DispatcherQueue.HasThreadAccess && HasSameBaseUriAsHost(control) &&
                LocalUIConfigCache.ValidLocalUIConfig();
     }
 
@@ -236,9 +235,9 @@ public class DynamicFieldsHelper
         }
     }
 
-    private bool AltPressed() => Window.Current.CoreWindow.GetKeyState(Windows.System.VirtualKey.Menu)
+    private bool AltPressed() => Microsoft.UI.Input.InputKeyboardSource.GetKeyStateForCurrentThread(Windows.System.VirtualKey.Menu)
         .HasFlag(CoreVirtualKeyStates.Down);
-    private bool ShiftPressed() => Window.Current.CoreWindow.GetKeyState(Windows.System.VirtualKey.Shift)
+    private bool ShiftPressed() => Microsoft.UI.Input.InputKeyboardSource.GetKeyStateForCurrentThread(Windows.System.VirtualKey.Shift)
         .HasFlag(CoreVirtualKeyStates.Down);
 
     /// <summary>
@@ -341,7 +340,7 @@ public class DynamicFieldsHelper
         else
         {
             var cd = new ContentDialog();
-            var content = new DynamicEditAll(LocalDynamicFields, ReadOnlyControls, cd.Hide, emptyEditingButtonVisibility: Visibility.Collapsed, submitButtonVisibility: Visibility.Visible, host.RequestedTheme);
+            var content = new DynamicEditAll(LocalDynamicFields, ReadOnlyControls, cd.Hide, listViewVisibility: Visibility.Collapsed, gridViewVisibility: Visibility.Visible, host.RequestedTheme);
 
             cd.Content = content;
             cd.Title = "Customize";
