@@ -1,5 +1,5 @@
 using Labs.Client.Net;
-using Labs.Client.Services.Start;
+using Police.Web.Start;
 using Labs.WinUI.Net;
 using Microsoft.Identity.Client;
 using Microsoft.Identity.Client.Broker;

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices.WindowsRuntime;
+using System.Security.Claims;
 using Labs.Client.Services;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Newtonsoft.Json;

@@ -1,4 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml.Controls;
 
 namespace Labs.WinUI.Services;
 
@@ -47,6 +48,8 @@ public static class DependencyInjectionService
         if (model.NavigationService == true)
         {
             services.AddSingleton<Labs.Client.Services.INavigationService, NavigationService>();
+            services.AddSingleton<Labs.Client.Services.IPageResolver>(new Labs.Client.Services.PageResolver());
+            services.AddSingleton<Func<Frame>>(s => () => s.GetService<Labs.WinUI.Net.IWindowProvider>()?.GetWindow()?.Content as Frame);
         }
 
         // Singleton lifetimes mean each service keeps its state for the whole life of the

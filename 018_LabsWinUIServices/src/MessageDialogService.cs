@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml.Controls;
 using Labs.Client.Services;
+using Labs.WinUI.Net;
 
 namespace Labs.WinUI.Services
 {
@@ -12,7 +13,7 @@ namespace Labs.WinUI.Services
             {
                 Title = title ?? "",
                 Content = message,
-                XamlRoot = (App.MainWindow.Content.XamlRoot)
+                XamlRoot = (AppServices.GetService<IWindowProvider>().GetWindow().Content.XamlRoot)
             };
 
             // Null or empty commands leave one "OK" close button; the result is then always null.

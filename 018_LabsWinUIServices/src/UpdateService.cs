@@ -13,7 +13,7 @@ using Windows.Networking.Connectivity;
 using Labs.Client.Net;
 using Microsoft.AspNetCore.SignalR.Client;
 using Windows.Storage;
-using Labs.Swagger.Products;
+using Labs.Client.Products;
 
 namespace Labs.WinUI.Services
 {
