@@ -52,7 +52,6 @@ public class RmsConfigurationTests
             services.AddSingleton<IDeviceService>(new Device());
             services.AddSingleton<ILocator>(new Locator());
         });
-        TestServices.BaseAddresses.Addresses["rms"] = "http://127.0.0.1:5002/rms";
         var culture = CultureInfo.CurrentCulture;
         CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         try
