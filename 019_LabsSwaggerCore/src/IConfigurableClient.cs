@@ -1,4 +1,3 @@
-using Labs.Swagger.Base;
 namespace Labs.Swagger.Core
 {
     using System = global::System;

@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace Labs.Swagger.Core
 {
+    using System = global::System;
+
     [System.CodeDom.Compiler.GeneratedCode("NSwag", "13.15.10.0 (NJsonSchema v10.6.10.0 (Newtonsoft.Json v13.0.0.0))")]
     public interface IJurisdictionClient
     {

@@ -8,7 +8,6 @@ using System.Net.Http.Headers;
 using System.Globalization;
 using System.Text.Json;
 using System.Threading.Tasks;
-using Labs.Swagger.Base;
 
 
 namespace Labs.Swagger.Core

@@ -1,6 +1,5 @@
 namespace Labs.Swagger.Core
 {
-    using Labs.Swagger.Base;
     using System = global::System;
 
     public partial class PersonClient : CoreBaseClient, IPersonClient

@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace Labs.Swagger.Core
 {
+    using System = global::System;
+
     public partial class PersonClient : CoreBaseClient, IPersonClient
     {
         /// <param name="skip">Defines the position where record pagination will begin. Skipping the number defined</param>

@@ -1,7 +1,6 @@
-using System = global::System;
-
 namespace Labs.Swagger.Core
 {
+    using System = global::System;
 
 #pragma warning disable 1591
 	/// <summary>
