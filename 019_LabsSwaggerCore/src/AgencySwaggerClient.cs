@@ -136,6 +136,7 @@ namespace Labs.Swagger.Core
 		private System.Guid? _cadAgencyGroupId;
 		private bool _cadSingleOfficerPerUnit;
 		private bool _appUpdatesITmanaged;
+		private int _useDM;
 		
 		[System.Text.Json.Serialization.JsonPropertyName("id")]
 		public System.Guid Id
@@ -967,6 +968,23 @@ namespace Labs.Swagger.Core
 				if (_appUpdatesITmanaged != value)
 				{
 					_appUpdatesITmanaged = value;
+					RaisePropertyChanged();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Which chat the agency uses: 1 for the in-app chat, 0 for Teams.
+		/// </summary>
+		[System.Text.Json.Serialization.JsonPropertyName("useDM")]
+		public int UseDM
+		{
+			get { return _useDM; }
+			set 
+			{
+				if (_useDM != value)
+				{
+					_useDM = value;
 					RaisePropertyChanged();
 				}
 			}

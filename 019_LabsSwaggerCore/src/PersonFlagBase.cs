@@ -287,7 +287,7 @@ namespace Labs.Swagger.Core {
         private global::System.DateTimeOffset? _dateOfDeath;
 
         [JsonPropertyName("dateOfDeath")]
-        public global::System.DateTimeOffset? DateOfDeath {
+        public virtual global::System.DateTimeOffset? DateOfDeath {
             get {
                 return _dateOfDeath;
             }

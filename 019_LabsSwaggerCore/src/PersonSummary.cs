@@ -515,7 +515,7 @@ namespace Labs.Swagger.Core
         }
 
         [global::System.Text.Json.Serialization.JsonPropertyName("dateOfDeath")]
-        public global::System.DateTimeOffset? DateOfDeath
+        public override global::System.DateTimeOffset? DateOfDeath
         {
             get
             {
