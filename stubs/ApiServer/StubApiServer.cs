@@ -69,6 +69,12 @@ public sealed class StubApiServer : IAsyncDisposable
         // VehicleClient.PostAsync expects 201 with the created vehicle, not the new id.
         app.MapPost("/core/api/vehicles", (JsonObject vehicle) =>
             Results.Json(Store.Get("core/vehicles", Store.Add("core/vehicles", vehicle)), statusCode: 201));
+        app.MapRestApi("products", Store);
+        // ApplicationsClient.GetByPackageFamilyNameAsync: the application with that package family name.
+        app.MapGet("/products/api/applications/packagefamilyname/{packageFamilyName}", (string packageFamilyName) =>
+            Store.Find("products/applications", []).FirstOrDefault(application =>
+                string.Equals(application["packageFamilyName"]?.ToString(), packageFamilyName, StringComparison.OrdinalIgnoreCase)) is { } found
+                ? Results.Json(found) : Results.NotFound());
     }
 
     public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
