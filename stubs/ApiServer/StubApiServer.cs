@@ -69,6 +69,8 @@ public sealed class StubApiServer : IAsyncDisposable
         // VehicleClient.PostAsync expects 201 with the created vehicle, not the new id.
         app.MapPost("/core/api/vehicles", (JsonObject vehicle) =>
             Results.Json(Store.Get("core/vehicles", Store.Add("core/vehicles", vehicle)), statusCode: 201));
+        app.MapRestApi("warrants", Store);
+        app.MapWarrantsApi(Store);
     }
 
     public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
