@@ -75,6 +75,8 @@ public sealed class StubApiServer : IAsyncDisposable
             Store.Find("products/applications", []).FirstOrDefault(application =>
                 string.Equals(application["packageFamilyName"]?.ToString(), packageFamilyName, StringComparison.OrdinalIgnoreCase)) is { } found
                 ? Results.Json(found) : Results.NotFound());
+        app.MapRestApi("warrants", Store);
+        app.MapWarrantsApi(Store);
     }
 
     public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
