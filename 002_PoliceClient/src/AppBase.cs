@@ -21,7 +21,7 @@ using Labs.WinUI.Product.Notification.Services;
 using Labs.WinUI.Product.Notification.Services.Implementations;
 using Labs.WinUI.Services;
 
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Interfaces;
 using Police.Web.SupportPanel;
 using Police.Web.Warrants;

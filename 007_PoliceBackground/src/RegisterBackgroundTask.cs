@@ -36,7 +36,7 @@ public sealed class RegisterBackgroundTask : IBackgroundTask
 			accessRequest == BackgroundAccessStatus.AlwaysAllowed ||
 			accessRequest == BackgroundAccessStatus.AllowedMayUseActiveRealTimeConnectivity)
 		{
-			var builder = new BackgroundTaskBuilder();
+			var builder = new Microsoft.Windows.ApplicationModel.Background.BackgroundTaskBuilder();
 			builder.Name = "UpdateTimedTask";
 
 			// Waits a random 30 to 57 minutes, so devices don't all fire together; false makes the

@@ -8,11 +8,9 @@ using Police.Base;
 using Police.Base.Extensions;
 using Police.Base.Interfaces;
 using Police.Client;
-using Police.Client.Native;
 using Police.Client.Services;
 using Police.Client.Services.Dems;
 using Police.Client.Views;
-using Police.Services;
 using Labs.Client.Net;
 using Labs.Client.Services;
 using Labs.WinUI.Net;
@@ -20,13 +18,10 @@ using Labs.WinUI.Product.Notification.Services;
 using Labs.WinUI.Services;
 using Police.Client.Helpers;
 using Police.Web;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Interfaces;
 using Police.Web.Models;
 using Police.Web.Services;
-using Labs.Client.Services.BackgroundServices;
-using Labs.Client.Services.Daemon;
-using Labs.Client.Services.Services;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Specialized;
@@ -41,7 +36,7 @@ namespace Police365;
 /// <summary>
 /// Provides application-specific behavior to supplement the default Application class.
 /// </summary>
-public partial class App : Application
+public partial class App : Microsoft.UI.Xaml.Application
 {
     private static NameValueCollection _launchArgs;
     public static NameValueCollection LaunchArgs
@@ -70,7 +65,7 @@ public partial class App : Application
             services.AddSingleton<IBetaSettingService, BetaSettingService>();
             services.AddSingleton<IThemeService, ThemeService>();
             services.AddSingleton<IAzureEmailDialogService, AzureEmailDialogService>();
-            services.AddSingleton<INavigationService, NavigationService>();
+            services.AddSingleton<Police.Base.Interfaces.INavigationService, Police.Client.Services.NavigationService>();
             services.AddSingleton<ISystemTrayService, SystemTrayService>();
             services.AddTransient<Police365.Views.TrayIconViewModel>();
             services.AddSingleton<DemsSessionCache>();
@@ -342,7 +337,7 @@ public partial class App : Application
                             var agency = await AppServices.GetService<IAgencyClient>().GetAsync(tenantGuid);
                             if (agency.UseDM == 1)
                             {
-                                await AppServices.GetService<INavigationService>().OpenChatPageWindowAsync(groupId: groupId);
+                                await AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenChatPageWindowAsync(groupId: groupId);
                             }
                             else if (agency.UseDM == 0)
                             {
@@ -382,7 +377,7 @@ public partial class App : Application
                 if (app is not null)
                 {
                     await AppServices.GetService<IDownloadService>()
-                        .DownloadInstallerAndRunAsync(app, showNoUpdateMessage: false);
+                        .DownloadInstallerAndRunAsync(app);
                     return;
                 }
 

@@ -64,7 +64,8 @@ public class Program
         {
             keyInstance.Activated += OnActivated;
 
-            if (args.Kind == ExtendedActivationKind.Protocol)
+            // App.OnLaunched handles a direct-message link that started the first instance itself.
+            if (args.Kind == ExtendedActivationKind.Protocol && !IsOpenDmProtocolActivation(args))
             {
                 // A link that started the first instance arrives before the main window exists, so
                 // this polls every 500 ms for up to 20 tries (about 10 seconds) and then replays

@@ -77,6 +77,7 @@ public sealed class StubApiServer : IAsyncDisposable
                 ? Results.Json(found) : Results.NotFound());
         app.MapRestApi("warrants", Store);
         app.MapWarrantsApi(Store);
+        app.MapRestApi("supportpanel", Store);
     }
 
     public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();

@@ -1,4 +1,5 @@
 using Labs.Client.Services;
+using Labs.WinUI.Net;
 
 namespace Police.Client.Dialogs
 {

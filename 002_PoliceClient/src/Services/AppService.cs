@@ -56,7 +56,7 @@ public class AppService : IAppService
             {
                 // If the configuration service is not registered, the switch is skipped but the
                 // method still returns true.
-                if (AppServices.GetService<IUwpAuthenticationConfiguration>() is { } uwpAuthenticationConfiguration)
+                if (AppServices.GetService<IWinUIAuthenticationConfiguration>() is { } uwpAuthenticationConfiguration)
                     await uwpAuthenticationConfiguration.ChangeAuthenticationMethodAsync(newAuthenticationMethod.Value);
             }
             catch (Exception ex)

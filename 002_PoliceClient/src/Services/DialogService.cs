@@ -3,7 +3,7 @@ using Police.Base.Interfaces;
 using Police.Client.Dialogs;
 using Police.Client.Helpers;
 using Police.Client.ViewModels;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -33,7 +33,7 @@ public class DialogService : IDialogService
     /// <returns>"online" or "offline" based on user selection.</returns>
     public async Task<string> ShowModeSelectionDialog()
     {
-        var dialog = new ModeSelectionDialog(showNewVersion: false)
+        var dialog = new ModeSelectionDialog(restartAppAfterModeChange: false)
         {
             XamlRoot = _root
         };
@@ -97,7 +97,7 @@ public class DialogService : IDialogService
     /// </summary>
     /// <param name="availableOfficials">Available officials to add to the group</param>
     /// <returns>Tuple with success status, group name, description and selected members</returns>
-    public async Task<(bool Success, string GroupName, string Description, object Members)> ShowCreateGroupDialogAsync(
+    public async Task<(bool Success, string GroupName, string Vernacular, object SelectedOfficials)> ShowCreateGroupDialogAsync(
         object availableOfficials, object? xamlRoot = null, object? chatMode = null)
     {
         // Any argument other than an ObservableCollection of Official, including null, yields a

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using Labs.Client.Services;
+using Labs.WinUI.Net;
 using Police.Base;
 using Police.Base.Extensions;
 using Police.Web.Interfaces;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Security.Claims;
 using System.Threading.Tasks;
 using System.Web;
-using GARDETOR.Framework.ServiceBus;
 using Labs.Client.Products;
 using Microsoft.UI.Xaml;
 using Police.Base;
@@ -17,7 +16,7 @@ using Police.Web.Interfaces;
 using Police.Web.Models;
 using Windows.System;
 using Labs.WinUI.Services;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Windows.Networking.Connectivity;
 using Police.Web.Rms;
 namespace Police.Client.Services;
@@ -168,7 +167,7 @@ public class ProtocolService : IProtocolService
         await LaunchUriAsync(protocol);
     }
 
-    public async Task NcicAsync(ApplicationTile tile, Police.Web.Core.Vehicle entity)
+    public async Task NcicAsync(ApplicationTile tile, Labs.Swagger.Core.Vehicle entity)
     {
         var parameters = new NCICVehicleProtocolParameter
         {
@@ -218,8 +217,8 @@ public class ProtocolService : IProtocolService
     }
 
     /// <summary>
-    /// Normalises a scheme so a query can follow: "app" becomes "app:", "app:" becomes "app:?", and
-    /// "app:?" is kept as is. A bare "app" therefore gets no "?", giving "app:ReportId=5".
+    /// Normalises a scheme so a query can follow: "app" and "app:" become "app:?", and "app:?" is
+    /// kept as is, giving e.g. "app:?ReportId=5".
     /// </summary>
     private static string GetSafeSuffixProtocol(ApplicationTile tile)
     {
@@ -232,7 +231,7 @@ public class ProtocolService : IProtocolService
             }
             else
             {
-                customProtocol = customProtocol + ":";
+                customProtocol = customProtocol + ":?";
             }
         }
         return customProtocol;
@@ -291,6 +290,14 @@ public class ProtocolService : IProtocolService
         return "Mode=" + await _modeSelectionService.GetModeAsync() + "&User=" + AppServices.GetService<IClaimsPrincipalService>().Current.GetUserId();
     }
 
+    /// <summary>
+    /// Opens "scheme:rest", with Mode and User added when rest is a query.
+    /// </summary>
+    public async Task OpenLinkAsync(string scheme, string rest, object xamlRoot = null)
+    {
+        await LaunchUriAsync($"{scheme}:{rest}");
+    }
+
     public async Task LaunchUriStringAsync(string uriString, bool addModeAndUser = true)
     {
         await LaunchUriAsync(uriString, addModeAndUser);
@@ -299,9 +306,8 @@ public class ProtocolService : IProtocolService
     private async Task LaunchUriAsync(string uriString, bool addModeAndUser = true)
     {
         // The single "&" is a non-short-circuit AND; both operands are plain bools so the result
-        // is the same. Only URLs containing ":?" get Mode and User, so a "scheme:" form from
-        // GetSafeSuffixProtocol launches without them.
-        if (uriString.Contains(":?") & addModeAndUser)
+        // is the same. Only URLs with a query ("?") get Mode and User.
+        if (uriString.Contains('?') & addModeAndUser)
         {
             // A URL ending "?" needs no separator, but neither check excludes it, so "app:?"
             // becomes "app:?&Mode=...".

@@ -13,9 +13,7 @@ using Windows.Security.ExchangeActiveSyncProvisioning;
 using Windows.Storage;
 using Windows.System.Profile;
 using Labs.Client.Services;
-using Police.Base.Helpers;
 using Police.Base.Interfaces;
-using Police.Const;
 
 namespace Police.Client.Services;
 
@@ -84,7 +82,7 @@ public class SystemInfoService : ISystemInfoService
                     }
                     catch (Exception e)
                     {
-                        AppServices.GetService<ILogger>().LogException(e, message: "FailedToGetSystemDisplayInfo");
+                        AppServices.GetService<ILogger>().LogException(e, customMessage: "FailedToGetSystemDisplayInfo");
                     }
                 }
             }
@@ -94,7 +92,7 @@ public class SystemInfoService : ISystemInfoService
         }
         catch (Exception e)
         {
-            AppServices.GetService<ILogger>().LogException(e, message: "FailedToGetSystemDisplayInfo");
+            AppServices.GetService<ILogger>().LogException(e, customMessage: "FailedToGetSystemDisplayInfo");
         }
         return deviceInfoDict;
     }

@@ -3,9 +3,9 @@ using Police.Base.Interfaces;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Windows.ApplicationModel.Core;
 using Windows.Storage;
 using Labs.Client.Services;
+using Labs.WinUI.Net;
 using Microsoft.UI.Xaml;
 
 namespace Police.Client.Services
@@ -46,18 +46,14 @@ namespace Police.Client.Services
             SaveThemeInSettings(ElementTheme);
         }
 
-        private async Task SetRequestedThemeAsync()
+        private Task SetRequestedThemeAsync()
         {
-            foreach (var view in CoreApplication.Views)
+            if (AppServices.GetService<IWindowProvider>()?.GetWindow()?.Content is FrameworkElement rootElement)
             {
-                await view.Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Normal, () =>
-                {
-                    if (Microsoft.UI.Xaml.Window.Current.Content is FrameworkElement rootElement)
-                    {
-                        rootElement.RequestedTheme = ElementTheme;
-                    }
-                });
+                rootElement.RequestedTheme = ElementTheme;
             }
+
+            return Task.CompletedTask;
         }
 
         private ElementTheme LoadThemeFromSettings()

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Labs.WinUI.Services;
 using Windows.System;
 using Labs.Client.Services;
+using Labs.WinUI.Net;
 
 namespace Police.Client.Services
 {
@@ -24,13 +25,13 @@ namespace Police.Client.Services
             // the copy fails, the exception propagates and the URI is not opened.
             await _winUIAuthenticationConfiguration.CopyMsalCacheToPublisherCacheAsync();
             // The launch result is only logged and is never returned to the caller.
-            var result = await Launcher.LaunchUriAsync(uri);
+            var result = await Windows.System.Launcher.LaunchUriAsync(uri);
             _logger.LogMessage($"LaunchUriAsync result for Url: ({uri}) is ({result})");
         }
 
         public async Task<bool> QueryUriSupportAsync(Uri uri)
         {
-            var result = await Launcher.QueryUriSupportAsync(uri, LaunchQuerySupportType.Uri);
+            var result = await Windows.System.Launcher.QueryUriSupportAsync(uri, LaunchQuerySupportType.Uri);
             _logger.LogMessage($"QueryUriSupportAsync result for Url: ({uri}) is ({result})");
             // AppUnavailable also returns true. Every other status returns false.
             return result == LaunchQuerySupportStatus.Available

@@ -1,5 +1,4 @@
 using GARDETOR.Framework;
-using GARDETOR.Framework.Extensions;
 using Labs.Client.Interfaces;
 using Labs.Client.Products;
 using Labs.Client.Services;
@@ -15,7 +14,7 @@ using Police.Client.Services;
 using Police.Models.Enums;
 using Police.Models.Services;
 using Police.Models.ViewModels;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Extensions;
 using Police.Web.Interfaces;
 using Police.Web.Models;
@@ -673,15 +672,15 @@ namespace Police.Client.ViewModels
 
 
             PatrolApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Patrol));
-            InvestigatorApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Investigators));
+            InvestigatorApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Investigator));
             TrafficApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Traffic));
             DispatchApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Dispatch));
             EvidenceApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Evidence));
             CivilApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Civil));
             JailApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Jail));
-            ProsecutorApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Prosecutors));
+            ProsecutorApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Prosecutor));
             FleetAndOpsApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.FleetAndOps));
-            HrAndFinanceApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.HRAndFinance));
+            HrAndFinanceApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.HrAndFinance));
             AdministrationApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.Administration));
             CommunityOutreachApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.CommunityOutreach));
             ITApplicationTiles_Suite.ClearAndAddRange(GetApplicationsBySuite(SuiteGroup.IT));
@@ -1116,7 +1115,7 @@ namespace Police.Client.ViewModels
         public IAsyncCommand IsShowDashBoardCommand => new AsyncCommand(async () =>
         {
             ToggleFullScreen(false);
-            var navService = AppServices.GetService<INavigationService>();
+            var navService = AppServices.GetService<Police.Base.Interfaces.INavigationService>();
             await navService.OpenWebViewPage(WebViewType.Dashboard);
         });
 
@@ -1491,7 +1490,7 @@ namespace Police.Client.ViewModels
         public IAsyncCommand NavigateToCloudStatusCommand => new AsyncCommand(async () =>
         {
             AppServices.GetService<IFullScreenService>().ToggleFullScreen(false);
-            var navService = AppServices.GetService<INavigationService>();
+            var navService = AppServices.GetService<Police.Base.Interfaces.INavigationService>();
             await navService.OpenWebViewPage(WebViewType.CloudStatus);
         });
 

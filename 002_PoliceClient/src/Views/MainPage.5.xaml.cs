@@ -2,7 +2,11 @@ using Police.Web.Services;
 using Police.Web.Models;
 using Police.Base;
 using Police.Base.Extensions;
+using Police.Client.ViewModels;
+using Police.Web.Interfaces;
 using Labs.Client.Services;
+using Labs.WinUI.Product.Notification.Models;
+using Labs.WinUI.Product.Notification.Services;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
@@ -15,9 +19,101 @@ namespace Police.Client.Views
 {
     public sealed partial class MainPage : Page
     {
+        private static MainPage? _current;
+
+        public MainPageViewModel ViewModel { get; set; }
+
+        /// <summary>
+        /// The last version update of this program that the product notifications announced (kept
+        /// in their cache); null until one has arrived.
+        /// </summary>
+        public static VersionUpdateNotification? VersionUpdateNotification { get; private set; }
+
         public MainPage()
         {
+            ViewModel = AppServicesExtentions.CreateInstance<MainPageViewModel>();
             InitializeComponent();
+            ViewModel.SelectGroup = () => StorePivot.SelectedIndex = 0;
+            _current = this;
+        }
+
+        private async void Page_Loaded(object sender, RoutedEventArgs e)
+        {
+            await ViewModel.InitializeAsync();
+            await UpdateWhatsNewButtonAsync();
+        }
+
+        /// <summary>
+        /// Shows the release notes button of the start page once a version update has arrived.
+        /// </summary>
+        public static void TriggerWhatsNewButtonUpdate()
+        {
+            var page = _current;
+            page?.DispatcherQueue.TryEnqueue(async () => await page.UpdateWhatsNewButtonAsync());
+        }
+
+        private async Task UpdateWhatsNewButtonAsync()
+        {
+            VersionUpdateNotification = await AppServices.GetService<ICacheProvider>().GetAsync<VersionUpdateNotification>("VersionUpdateNotification");
+            WhatsNewButton.Visibility = string.IsNullOrWhiteSpace(VersionUpdateNotification?.NewVersion) ? Visibility.Collapsed : Visibility.Visible;
+        }
+
+        /// <summary>
+        /// Closes the page's open popups (menus, flyouts, suggestion lists).
+        /// </summary>
+        private void CloseSearchPopupIfOpen()
+        {
+            foreach (var popup in VisualTreeHelper.GetOpenPopupsForXamlRoot(XamlRoot))
+            {
+                popup.IsOpen = false;
+            }
+        }
+
+        private async void Search_Click(object sender, RoutedEventArgs e)
+        {
+            await AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenSearchPageWindowAsync(null);
+        }
+
+        private static ApplicationTile? TileOf(object sender) => (sender as FrameworkElement)?.DataContext as ApplicationTile;
+
+        private async void Tile_Click(object sender, RoutedEventArgs e)
+        {
+            if (TileOf(sender) is { } tile)
+            {
+                await AppServices.GetService<IProtocolService>().ProtocolAsync(tile);
+            }
+        }
+
+        private async void TogglePin_Click(object sender, RoutedEventArgs e)
+        {
+            if (TileOf(sender) is { } tile)
+            {
+                await ViewModel.TogglePinnedAsync(tile);
+            }
+        }
+
+        private async void ToggleAutoLaunch_Click(object sender, RoutedEventArgs e)
+        {
+            if (TileOf(sender) is { } tile)
+            {
+                await ViewModel.ToggleAutoLaunchAsync(tile);
+            }
+        }
+
+        private async void Download_Click(object sender, RoutedEventArgs e)
+        {
+            if (TileOf(sender) is { } tile)
+            {
+                await AppServices.GetService<IDownloadService>().DownloadInstallerAndRunAsync(tile);
+            }
+        }
+
+        private async void RequestTrial_Click(object sender, RoutedEventArgs e)
+        {
+            if (TileOf(sender) is { } tile)
+            {
+                await ViewModel.RequestTrialLicenseAsync(tile.DisplayName);
+            }
         }
 
         private async void GotoChat_Tapped(object sender, TappedRoutedEventArgs e)

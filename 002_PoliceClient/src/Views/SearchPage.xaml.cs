@@ -1,5 +1,4 @@
 using GARDETOR.Framework;
-using Labs.WinUI.UI.Extentions;
 using Labs.Client.Interfaces;
 using Labs.Client.Services;
 using Microsoft.UI.Windowing;
@@ -10,7 +9,7 @@ using Microsoft.UI.Xaml.Navigation;
 using Police.Base.Extensions;
 using Police.Base.Interfaces;
 using Police.Models.ViewModels;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Models;
 using Windows.ApplicationModel.DataTransfer;
 
@@ -26,7 +25,7 @@ public sealed partial class SearchPage : Page
         try
         {
             this.InitializeComponent();
-            DataContext = ViewModel = AppServices.CreateInstance<SearchPageViewModel>();
+            DataContext = ViewModel = AppServicesExtentions.CreateInstance<SearchPageViewModel>();
 
             // Moves initial focus to the invisible 1x1 button, so no visible control starts
             // focused.
@@ -135,7 +134,7 @@ public sealed partial class SearchPage : Page
             // word is tried as a date of birth.
             DateTime? inputDOB = parts.Length > 2 ? GetDate(parts[2]) : null;
 
-            var multiPersonIds = await AppServices.GetService<IPersonClient>().QuickSearchAllAsync(null, firstName: parts[0], lastName: parts[1], dob: inputDOB);
+            var multiPersonIds = await AppServices.GetService<IPersonClient>().QuickSearchAllAsync(null, givenName: parts[0], surname: parts[1], birthDate: inputDOB);
             people = multiPersonIds.Select(x => PersonWrapper.Initialize(x)).ToList();
 
             if (people.Count == 0)
@@ -161,7 +160,7 @@ public sealed partial class SearchPage : Page
 
     private static async Task<List<PropertyWrapper>> GetPropertyResultsAsync(AutoSuggestBox sender)
     {
-        var property = (await AppServices.GetService<IPropertyClient>().GetManyAsync(banner: sender.Text)).Select(x => PropertyWrapper.Initialize(x)).ToList();
+        var property = (await AppServices.GetService<IPropertyClient>().GetManyAsync(propertyDescription: sender.Text)).Select(x => PropertyWrapper.Initialize(x)).ToList();
 
 
         if (property.Count == 0)

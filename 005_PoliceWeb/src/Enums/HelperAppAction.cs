@@ -23,6 +23,16 @@ namespace Police.Web.Enums
         /// <summary>
         /// Windows only
         /// </summary>
-        UninstallAllAppsAllUsers
+        UninstallAllAppsAllUsers,
+
+        /// <summary>
+        /// Clears the data of Start365 (the settings dialog's clear data).
+        /// </summary>
+        ClearDataStart365,
+
+        /// <summary>
+        /// Clears the data of all 365 applications (the settings dialog's clear all data).
+        /// </summary>
+        ClearDataAll365
     }
 }

@@ -131,7 +131,7 @@ namespace Police365.Views
                     {
                         try
                         {
-                            var navigationService = AppServices.GetService<INavigationService>();
+                            var navigationService = AppServices.GetService<Police.Base.Interfaces.INavigationService>();
                             await navigationService.OpenChatPageWindowAsync();
                         }
                         catch (Exception)

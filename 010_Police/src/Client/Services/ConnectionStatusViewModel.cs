@@ -1,7 +1,7 @@
 using Labs.Client.Interfaces;
 using Labs.Client.Services;
 using Police.Models.ViewModels;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -71,7 +71,8 @@ $"Green: Connected to lanbeRix.{System.Environment.NewLine}Red: Network not avai
             }
             try
             {
-                await _semaphore.WaitAsync(15000);
+                if (!await _semaphore.WaitAsync(15000))
+                    return false;
             }
             catch
             {

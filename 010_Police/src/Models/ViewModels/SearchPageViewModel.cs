@@ -1,4 +1,4 @@
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Interfaces;
 using Police.Web.Models;
 using Police.Web.Warrants;
@@ -388,8 +388,7 @@ public class SearchPageViewModel : ViewModelBase
             try
             {
                 warrants = await warrantClient.GetManyAsync(
-                    isVerified: true,
-                    warrantStatus: WarrantStatus.Active,
+                    status: WarrantStatus.Active,
                     personId: personId
                 ) ?? [];
 
@@ -551,7 +550,7 @@ public class SearchPageViewModel : ViewModelBase
                 property = PropertyWrapper.Initialize(data);
                 if (property.OwnerId.HasValue)
                 {
-                    var person = await AppServices.GetService<IPersonClient>().GetAsync(property.OwnerId.Value, isVerboseNameRequest: false);
+                    var person = await AppServices.GetService<IPersonClient>().GetAsync(property.OwnerId.Value);
                     // When FullName is blank, the name is built from the given name and surname.
                     property.OwnerName = string.IsNullOrWhiteSpace(person.FullName) ? $"{person.GivenName} {person.Surname}" : person.FullName;
                 }

@@ -12,7 +12,6 @@ using Police.Base.Interfaces;
 using WinRT.Interop;
 
 using Labs.WinUI.Net;
-using Labs.WinUI.Product.Notification.Resources;
 using Microsoft.Identity.Client;
 namespace Police.Base.Extensions
 {

@@ -10,7 +10,6 @@ using Labs.WinUI.Product.Notification;
 using Police.Base.Enums;
 using Police.Base.Interfaces;
 using Police.Client.Dialogs;
-using Police.Client.Extensions;
 using Police.Client.Services;
 using Police.Models;
 using Police.Web.Enums;

@@ -9,7 +9,7 @@ using Labs.Client.Net;
 using Labs.Client.Products;
 using Labs.Client.Services;
 using Police.Client.Services;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Extensions;
 using Labs.WinUI.Product.Notification.Models;
 using Labs.WinUI.Product.Notification.Services;
@@ -24,8 +24,6 @@ using Police.Client.Views;
 using Police.Client.ViewModels;
 using System.Collections.Generic;
 using Labs.Client.UIServices;
-using Police.Web.Services.Models;
-using RelayCommand = Labs.Client.Services.RelayCommand;
 using Exception = System.Exception;
 
 namespace Police.Models.ViewModels;
@@ -149,8 +147,8 @@ public class LoginPageViewModel : ViewModelBase
 
         action?.Invoke("Going to Main Page...", 100);
 
-        AppServices.GetService<INavigationService>().NavigateToMainPage();
-        AppServices.GetService<INavigationService>().OpenChatPageWindowAsync();
+        AppServices.GetService<Police.Base.Interfaces.INavigationService>().NavigateToMainPage();
+        AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenChatPageWindowAsync();
     }
 
     /// <summary>
@@ -427,7 +425,7 @@ public class LoginPageViewModel : ViewModelBase
             {
                 Logger.LogException(e, "MSAL");
                 
-                var selection = await _messageDialogService.ShowCustomOptionsAsync("Please sign in to use this app.", "Login", "Reset", "Close App");
+                var selection = await _messageDialogService.ShowCustomOptionsAsync("Please sign in to use this app.", ["Login", "Reset", "Close App"]);
                 
                 // After Close App or Reset, the cloud type is still reset below and the loop runs
                 // again after the delay.

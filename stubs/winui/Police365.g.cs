@@ -1,0 +1,39 @@
+// Stand-in for the XAML compiler's output for the XAML-backed classes of 009_Police365 (the
+// markup compiler does not run on Linux): InitializeComponent loads each .xaml, which ships under
+// Police365/ in the output folder, and the x:Name fields that the code-behind uses are looked up
+// after loading. Nothing else.
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+
+namespace Police365
+{
+    partial class App
+    {
+        public void InitializeComponent() => Application.LoadComponent(this, new Uri("ms-appx:///Police365/App.xaml"));
+    }
+
+    partial class MainWindow
+    {
+        private Frame ContentFrameElement;
+
+        public void InitializeComponent()
+        {
+            Application.LoadComponent(this, new Uri("ms-appx:///Police365/MainWindow.xaml"));
+            ContentFrameElement = (Frame)((FrameworkElement)Content).FindName(nameof(ContentFrameElement));
+        }
+    }
+}
+
+namespace Police365.Views
+{
+    partial class TrayIconView
+    {
+        private H.NotifyIcon.TaskbarIcon TrayIcon;
+
+        public void InitializeComponent()
+        {
+            Application.LoadComponent(this, new Uri("ms-appx:///Police365/Views/TrayIconView.xaml"));
+            TrayIcon = (H.NotifyIcon.TaskbarIcon)FindName(nameof(TrayIcon));
+        }
+    }
+}
