@@ -66,9 +66,7 @@ public sealed class StubApiServer : IAsyncDisposable
     {
         app.MapStartService(Store);
         app.MapRestApi("core", Store);
-        // VehicleClient.PostAsync expects 201 with the created vehicle, not the new id.
-        app.MapPost("/core/api/vehicles", (JsonObject vehicle) =>
-            Results.Json(Store.Get("core/vehicles", Store.Add("core/vehicles", vehicle)), statusCode: 201));
+        app.MapCoreRoutes(Store);
         app.MapRestApi("products", Store);
         // ApplicationsClient.GetByPackageFamilyNameAsync: the application with that package family name.
         app.MapGet("/products/api/applications/packagefamilyname/{packageFamilyName}", (string packageFamilyName) =>
