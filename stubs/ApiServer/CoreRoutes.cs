@@ -1,9 +1,12 @@
 // Part of the stand-in API server: the Core API routes whose path or reply differs from the
 // generic REST shape of RestRoutes (a literal path wins over /core/api/{collection}/{id}).
+// The signed-in user is the "oid" claim of the caller's bearer token (its JWT payload is read;
+// the stand-in checks no signature), and the agency is that user's official's, else "tid".
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Routing;
+using Microsoft.AspNetCore.WebUtilities;
 
 namespace ApiServer;
 
@@ -32,5 +35,41 @@ public static class CoreRoutes
             });
             return Results.Ok();
         });
+        // OfficialClient.GetMyOfficialAsync: the official whose id or azureId is the caller's "oid".
+        core.MapGet("officials/me", (HttpRequest request) =>
+            MyOfficial(store, request) is { } official ? Results.Json(official) : Results.NotFound());
+        // OfficialClient.Get/PutDEMSLoginAsync: one DEMS login per official, kept under the official's id.
+        core.MapGet("officials/{id}/demslogin", (string id) =>
+            store.Get("core/demslogins", id) is { } login ? Results.Json(login) : Results.NotFound());
+        core.MapPut("officials/{id}/demslogin", (string id, JsonObject login) =>
+        {
+            if (store.Get("core/officials", id) == null)
+                return Results.NotFound();
+            login["id"] = id;
+            if (!store.Replace("core/demslogins", id, login))
+                store.Add("core/demslogins", login);
+            return Results.Ok();
+        });
+        // ApplicationClient.GetMyAgencyApplicationsAsync: the applications stored for the agency asked for, else the caller's.
+        core.MapGet("applications/myagency", (HttpRequest request) =>
+            store.Find("core/applications", [new("agencyId", request.Query["agencyId"].FirstOrDefault()
+                ?? MyOfficial(store, request)?["agencyId"]?.ToString() ?? Claim(request, "tid"))]));
+        // PermissionsClient.GetUserPermissionsAsync: the permission names stored for the caller ("oid").
+        core.MapGet("permissions/user", (HttpRequest request) =>
+            store.Get("core/permissions", Claim(request, "oid"))?["permissions"] ?? new JsonArray());
+        // StatusClient.GetAsync: the Core API answers while the server runs.
+        core.MapGet("status", () => Results.Ok());
     }
+
+    private static string Claim(HttpRequest request, string type)
+    {
+        var parts = request.Headers.Authorization.ToString().Split(' ').Last().Split('.');
+        return parts.Length < 2 ? null : JsonNode.Parse(WebEncoders.Base64UrlDecode(parts[1]))?[type]?.ToString();
+    }
+
+    private static JsonObject MyOfficial(JsonStore store, HttpRequest request) =>
+        Claim(request, "oid") is { } oid
+            ? store.Find("core/officials", []).FirstOrDefault(official => new[] { "id", "azureId" }.Any(key =>
+                string.Equals(official[key]?.ToString(), oid, StringComparison.OrdinalIgnoreCase)))
+            : null;
 }
