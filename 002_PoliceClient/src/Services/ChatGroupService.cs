@@ -1,7 +1,7 @@
 using Labs.Client.Chat;
 using Police.Client.Models;
 using System.Text.Json;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using ChatGroup = Police.Client.Models.ChatGroup;
 using ChatGroupMember = Police.Client.Models.ChatGroupMember;
 
@@ -217,7 +217,7 @@ namespace Police.Client.Services
 
                 return group is null ? null : MapToLocalModel(group);
             }
-            catch (ApiException apiEx)
+            catch (Labs.Client.Chat.ApiException apiEx)
             {
                 Console.WriteLine($"[ChatGroupService] Error bulk adding members: {apiEx.StatusCode} {apiEx.Response}");
                 return null;
