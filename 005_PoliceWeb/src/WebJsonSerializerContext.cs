@@ -1,6 +1,6 @@
 namespace Police.Web;
 
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Models;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;

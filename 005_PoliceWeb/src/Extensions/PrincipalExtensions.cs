@@ -121,7 +121,7 @@ namespace Police.Web.Extensions
             return Guid.Parse(claim);
         }
 
-        private static Core.Official GetOfficial(this ClaimsPrincipal principal)
+        private static Labs.Swagger.Core.Official GetOfficial(this ClaimsPrincipal principal)
         {
             var id = principal.GetUserGuid();
             // Null when the user id matches no listed official.

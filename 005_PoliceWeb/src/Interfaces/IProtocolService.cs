@@ -1,4 +1,4 @@
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Models;
 
 namespace Police.Web.Interfaces

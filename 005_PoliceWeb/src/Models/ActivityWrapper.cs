@@ -1,5 +1,5 @@
 using System.Text.Json;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Services;
 
 namespace Police.Web.Models;

@@ -4,7 +4,7 @@ using Police.Client.Services;
 using Labs.Client;
 using Labs.Client.Products;
 using Labs.Client.Services;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 
 namespace Police.Web.Models;
 
@@ -12,7 +12,7 @@ namespace Police.Web.Models;
 /// Tile model for one application. Its computed properties are refreshed through Rpc whenever the
 /// inputs it tracks change.
 /// </summary>
-public class ApplicationTile : Application
+public class ApplicationTile : Labs.Client.Products.Application
 {
     public ApplicationTile()
     {
@@ -164,11 +164,13 @@ public class ApplicationTile : Application
     public void Pin()
     {
         AppServices.GetService<IPinnedService>().Add(Id);
+        RaisePropertyChanged(nameof(IsPinned));
     }
 
     public void Unpin()
     {
         AppServices.GetService<IPinnedService>().Remove(Id);
+        RaisePropertyChanged(nameof(IsPinned));
     }
 
     [JsonIgnore]
@@ -230,15 +232,13 @@ public class ApplicationTile : Application
     {
         get
         {
-            // A tile that has both kinds of update shows the plain update text, because this check
-            // comes first.
-            if (HasUpdate)
-            {
-                return "Install (Update Available)";
-            }
             if (HasForceUpdate)
             {
                 return "Install (Required Update Available)";
+            }
+            if (HasUpdate)
+            {
+                return "Install (Update Available)";
             }
             return "Install";
         }
@@ -249,13 +249,13 @@ public class ApplicationTile : Application
     {
         get
         {
-            if (HasUpdate)
-            {
-                return "Store (Update Available)";
-            }
             if (HasForceUpdate)
             {
                 return "Store (Required Update Available)";
+            }
+            if (HasUpdate)
+            {
+                return "Store (Update Available)";
             }
             return "Store";
         }

@@ -1,5 +1,5 @@
 using System.Text.Json;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Services;
 
 namespace Police.Web.Models;
@@ -182,13 +182,13 @@ public class PersonWrapper : Person
     public bool HasDisplayHairColor => !string.IsNullOrWhiteSpace(DisplayHairColor);
 
     public string? DisplayHairColor
-        => Lists.HairColors.FirstOrDefault(x => x.Id == EyeColor)?.Name;
+        => Lists.HairColors.FirstOrDefault(x => x.Id == HairColor)?.Name;
 
     public bool HasDisplayEthnicityResidentialStatus => !string.IsNullOrWhiteSpace(DisplayEthnicityResidentialStatus);
 
     public string? DisplayEthnicityResidentialStatus
         =>
-            (Lists.Ethnicities.FirstOrDefault(x => x.Id == ResidentialStatus)?.Name + " " +
+            (Lists.Ethnicities.FirstOrDefault(x => x.Id == Ethnicity)?.Name + " " +
              Lists.ResidentStatuses.FirstOrDefault(x => x.Id == ResidentialStatus)?.Name).Trim();
 
     public string DisplayNotifyMeOfSexOffenders => NotifyMeOfSexOffenders.ToString();

@@ -1,6 +1,6 @@
 using GARDETOR.Framework;
 using Labs.Client.Services;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Interfaces;
 using Police.Web.Services;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Interfaces;
 using Police.Web.Services;
 using System.Runtime.CompilerServices;

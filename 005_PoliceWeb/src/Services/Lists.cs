@@ -4,7 +4,7 @@ using Labs.Client.Interfaces;
 using Labs.Client.Net;
 using Labs.Client.Products;
 using Labs.Client.Services;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Interfaces;
 using Police.Web.Models;
 using Police.Web.Start;
@@ -166,7 +166,7 @@ namespace Police.Web.Services
 
             if (AgencyApplications is null)
             {
-                AgencyApplications = _cacheCollectionService.CachedInFile(GetItems<ApplicationClient, Core.Application>(c => c.GetMyAgencyApplicationsAsync()), "agencyapplications.json", DefaultTimeSpan).ToCollection();
+                AgencyApplications = _cacheCollectionService.CachedInFile(GetItems<ApplicationClient, Labs.Swagger.Core.Application>(c => c.GetMyAgencyApplicationsAsync()), "agencyapplications.json", DefaultTimeSpan).ToCollection();
             }
 
             try
@@ -196,7 +196,7 @@ namespace Police.Web.Services
                 await AppServices.GetService<IAppService>().RequestRestartAsync(string.Empty);
                 return null;
             }
-            catch (Core.ApiException exception) when (exception.StatusCode == 401)
+            catch (Labs.Swagger.Core.ApiException exception) when (exception.StatusCode == 401)
             {
                 await AppServices.GetService<IMessageDialogService>()
                     .ShowAsync("This tenant does not have permission to use Start365. Please contact support@helpdesk.example.");
@@ -350,7 +350,7 @@ namespace Police.Web.Services
         public static IEnumerable<HairColor> HairColors { get; set; }
         public static IEnumerable<EyeColor> EyeColors { get; set; }
         public static IEnumerable<Ethnicity> Ethnicities { get; set; }
-        public static IEnumerable<Core.Application> AgencyApplications { get; set; }
+        public static IEnumerable<Labs.Swagger.Core.Application> AgencyApplications { get; set; }
 
         public static bool Use365DM { get; set; }
 
@@ -375,6 +375,7 @@ namespace Police.Web.Services
             HairColors = null;
             ResidentStatuses = null;
             Ethnicities = null;
+            AgencyApplications = null;
         }
     }
 }
