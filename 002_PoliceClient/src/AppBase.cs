@@ -54,7 +54,7 @@ namespace Police.Client
 				services.AddHttpClient();
 
 				services.AddSingleton<ILogger, ApplicationInsightsLogger>();
-				services.AddSingleton<IMessageDialogService, MessageDialogService>();
+				services.AddSingleton<IMessageDialogService, Police.Client.Services.MessageDialogService>();
 				services.AddSingleton<IModeSelectionService, ModeSelectionService>();
 				services.AddSingleton<IModeProvider, ModeSelectionService>();
 				services.AddSingleton<IInternetStatusService, NetworkStatusService>();

@@ -1,7 +1,7 @@
 // Stand-in for the XAML compiler's output for the XAML-backed classes of 009_Police365 (the
-// markup compiler does not run on Linux): InitializeComponent loads each .xaml, which ships under
-// Police365/ in the output folder, and the x:Name fields that the code-behind uses are looked up
-// after loading. Nothing else.
+// markup compiler does not run on Linux): InitializeComponent loads each .xaml, which ships at the
+// root of the output folder (the program's own), and the x:Name fields that the code-behind uses
+// are looked up after loading. Nothing else.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
@@ -9,7 +9,7 @@ namespace Police365
 {
     partial class App
     {
-        public void InitializeComponent() => Application.LoadComponent(this, new Uri("ms-appx:///Police365/App.xaml"));
+        public void InitializeComponent() => Application.LoadComponent(this, new Uri("ms-appx:///App.xaml"));
     }
 
     partial class MainWindow
@@ -18,7 +18,7 @@ namespace Police365
 
         public void InitializeComponent()
         {
-            Application.LoadComponent(this, new Uri("ms-appx:///Police365/MainWindow.xaml"));
+            Application.LoadComponent(this, new Uri("ms-appx:///MainWindow.xaml"));
             ContentFrameElement = (Frame)((FrameworkElement)Content).FindName(nameof(ContentFrameElement));
         }
     }
@@ -32,7 +32,7 @@ namespace Police365.Views
 
         public void InitializeComponent()
         {
-            Application.LoadComponent(this, new Uri("ms-appx:///Police365/Views/TrayIconView.xaml"));
+            Application.LoadComponent(this, new Uri("ms-appx:///Views/TrayIconView.xaml"));
             TrayIcon = (H.NotifyIcon.TaskbarIcon)FindName(nameof(TrayIcon));
         }
     }

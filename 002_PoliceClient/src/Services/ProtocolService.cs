@@ -19,6 +19,7 @@ using Labs.WinUI.Services;
 using Labs.Swagger.Core;
 using Windows.Networking.Connectivity;
 using Police.Web.Rms;
+using ProtocolUrl = Police.Base.Models.RmsProtocolParameter;
 namespace Police.Client.Services;
 
 /// <summary>

@@ -97,6 +97,6 @@ public sealed partial class MainPage : Page
     {
         return (IValueConverter)(Resources.ContainsKey(key)
             ? Resources[key]
-            : Application.Current.Resources[key]);
+            : Microsoft.UI.Xaml.Application.Current.Resources[key]);
     }
 }

@@ -113,7 +113,7 @@ namespace Police.Dialog.ViewModels
                 // non-whitespace text; an empty or null claim hides it.
                 HasSeparateAzureId = !string.IsNullOrWhiteSpace(AzureId);
                 // A blank user name shows the placeholder "(no email)" instead of an empty field.
-                EmailAddress = string.IsNullOrWhiteSpace(_claimsPrincipalService.Current.GetUserName()) ? "(no email)" : _claimsPrincipalService.Current.GetUserName();
+                EmailAddress = string.IsNullOrWhiteSpace(PrincipalExtensions.GetUserName(_claimsPrincipalService.Current)) ? "(no email)" : PrincipalExtensions.GetUserName(_claimsPrincipalService.Current);
                 AppVersion = Labs.Client.Services.AppServices.GetService<Labs.Client.Net.IClientInformationProvider>().GetClientVersion();
                 CurrentModeToolTip = $"Current Mode: {Client.Services.ModeSelectionService.CurrentMode}";
             }
