@@ -1,7 +1,9 @@
 using ApiServer;
+using GARDETOR.Framework;
 using Labs.Client.Net;
 using Microsoft.Extensions.DependencyInjection;
 using Police.Base.Extensions;
+using Police.Base.Interfaces;
 using Police.Web.Start;
 using StandIns;
 
@@ -14,7 +16,9 @@ namespace Police365.Tests;
 /// Builds the service provider through AppServicesExtentions.Setup with the registrations the
 /// program makes for HTTP clients, and the stand-ins of plan D11 in place of sign-in and Windows.
 /// Each setup starts a fresh stand-in API server on a free local port and points the Start
-/// service setting at it, so base addresses come from its Start service.
+/// service setting at it, so base addresses come from its Start service. The cache is 014's
+/// InMemoryCache in place of the file cache, emptied by each setup; it is registered for every
+/// test, as Police.Web.Services.Lists takes its cache services once, when it is first used.
 /// </summary>
 static class TestServices
 {
@@ -28,6 +32,7 @@ static class TestServices
         Server = StubApiServer.StartAsync().GetAwaiter().GetResult();
         StartBaseClient.BaseUrl = Server.Address + "start/";
         Authenticator = new StandInAuthenticator();
+        InMemoryCache.Instance.ClearAsync().GetAwaiter().GetResult();
         AppServicesExtentions.Setup(services =>
         {
             services.AddTransient<IHttpClientInitializer, HttpClientInitializer>();
@@ -36,6 +41,8 @@ static class TestServices
             services.AddSingleton<IModeProvider, StandInModeProvider>();
             services.AddSingleton<IBaseAddressProvider, Labs.Client.Services.BaseAddressProvider>();
             services.AddSingleton<IAuthenticator>(Authenticator);
+            services.AddSingleton<ICache>(InMemoryCache.Instance);
+            services.AddTransient<ICacheCollectionService, StandInCacheCollectionService>();
             register?.Invoke(services);
         });
     }

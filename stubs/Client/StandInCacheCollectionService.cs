@@ -1,0 +1,13 @@
+// Stand-in for the program's cache collection service (002 CacheCollectionService), which wraps a
+// source in the file cache (002 FileSystemCache, Windows.Storage) (plan D11). It wraps it the same
+// way in 014's InMemoryCache, which the tests also register as the ICache.
+using GARDETOR.Framework;
+using Police.Base.Interfaces;
+
+namespace StandIns;
+
+public class StandInCacheCollectionService : ICacheCollectionService
+{
+    public Func<Task<IEnumerable<T>>> CachedInFile<T>(Func<Task<IEnumerable<T>>> source, string key, TimeSpan? refreshInterval = null, TimeSpan? maxAge = null) =>
+        source.Cached(key, InMemoryCache.Instance, refreshInterval, maxAge);
+}
