@@ -42,6 +42,9 @@ namespace Police.Client
 		/// </summary>
 		public static void Initialize(Action<IServiceCollection> additionalActions)
 		{
+			// The Start service names the address of every other API; its own address is the
+			// setting POLICE365_START_URL (an environment variable), else the production service.
+			Police.Web.Start.StartBaseClient.BaseUrl = Environment.GetEnvironmentVariable("POLICE365_START_URL") ?? "https://portal.example/start/";
 			SetupCrossProjectConnections(additionalActions);
 		}
 

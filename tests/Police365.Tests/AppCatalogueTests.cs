@@ -2,6 +2,7 @@ using System.Text.Json.Nodes;
 using Labs.Swagger.Core;
 using Microsoft.Extensions.DependencyInjection;
 using Police.Base.Interfaces;
+using Police.Client.Services;
 using Police.Web.Interfaces;
 using Police.Web.Models;
 using Police.Web.Services;
@@ -18,7 +19,7 @@ public class AppCatalogueTests
         {
             services.AddTransient<IApplicationClient, ApplicationClient>();
             services.AddSingleton<IDownloadService, StandInDownloadService>();
-            services.AddSingleton<IPinnedService>(new StandInApplicationIdService());
+            services.AddSingleton<IPinnedService>(new ApplicationIdService("Pinned"));
         });
         var store = TestServices.Server.Store;
         store.Add("products/applications", JsonNode.Parse("""{ "id": "rms", "displayName": "RMS", "minimumVersion": "1.5.0.0", "currentVersion": "2.0.0.0", "isNotifyUserOfCurrentVersion": true }""").AsObject());

@@ -35,5 +35,5 @@ public class ApplicationIdService(string key) : IPinnedService, IAutoLaunchServi
         }
     }
 
-    private void Save() => _ = AppServices.GetService<ICache>().SetAsync(_appIds.ToArray(), key);
+    private void Save() => _ = AppServices.GetService<ICache>().SetAsync(new HashSet<string>(_appIds), key);
 }
