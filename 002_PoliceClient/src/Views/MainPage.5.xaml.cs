@@ -74,6 +74,11 @@ namespace Police.Client.Views
             await AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenSearchPageWindowAsync(null);
         }
 
+        private void Theme_Click(object sender, RoutedEventArgs e)
+        {
+            ViewModel.SelectedTheme = ViewModel.SelectedTheme == Police.Base.Enums.Theme.Dark ? Police.Base.Enums.Theme.Light : Police.Base.Enums.Theme.Dark;
+        }
+
         private static ApplicationTile? TileOf(object sender) => (sender as FrameworkElement)?.DataContext as ApplicationTile;
 
         private async void Tile_Click(object sender, RoutedEventArgs e)
