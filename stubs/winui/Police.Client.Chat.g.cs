@@ -8,6 +8,17 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace Police.Client.Views
 {
+    partial class ChatPage
+    {
+        private ListView MessagesList;
+
+        public void InitializeComponent()
+        {
+            Application.LoadComponent(this, new Uri("ms-appx:///Police.Client/Views/ChatPage.xaml"));
+            MessagesList = (ListView)FindName(nameof(MessagesList));
+        }
+    }
+
     partial class MessagePage
     {
         public void InitializeComponent() => Application.LoadComponent(this, new Uri("ms-appx:///Police.Client/Views/MessagePage.xaml"));
@@ -44,6 +55,17 @@ namespace Police.Client.Dialogs
             Application.LoadComponent(this, new Uri("ms-appx:///Police.Client/Dialogs/DemsCredentialsDialog.xaml"));
             UsernameBox = (TextBox)FindName(nameof(UsernameBox));
             PasswordBox = (PasswordBox)FindName(nameof(PasswordBox));
+            StatusText = (TextBlock)FindName(nameof(StatusText));
+        }
+    }
+
+    partial class DemsUploadDialog
+    {
+        private TextBlock StatusText;
+
+        public void InitializeComponent()
+        {
+            Application.LoadComponent(this, new Uri("ms-appx:///Police.Client/Dialogs/DemsUploadDialog.xaml"));
             StatusText = (TextBlock)FindName(nameof(StatusText));
         }
     }
