@@ -7,6 +7,7 @@ using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
 namespace ApiServer;
@@ -46,6 +47,8 @@ public sealed class StubApiServer : IAsyncDisposable
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         var store = new JsonStore();
         store.Load(Path.Combine(AppContext.BaseDirectory, "Data"));
+        builder.Services.AddSingleton(store);
+        builder.Services.AddSignalR();
         var server = new StubApiServer(builder.Build(), store);
         server._app.Use((context, next) =>
         {
@@ -77,6 +80,7 @@ public sealed class StubApiServer : IAsyncDisposable
                 ? Results.Json(found) : Results.NotFound());
         app.MapRestApi("warrants", Store);
         app.MapWarrantsApi(Store);
+        app.MapChatApi(Store);
     }
 
     public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
