@@ -79,6 +79,7 @@ public sealed class StubApiServer : IAsyncDisposable
         app.MapRestApi("warrants", Store);
         app.MapWarrantsApi(Store);
         app.MapChatApi(Store);
+        app.MapDemsServer(Store);
     }
 
     public Task WaitForShutdownAsync() => _app.WaitForShutdownAsync();
