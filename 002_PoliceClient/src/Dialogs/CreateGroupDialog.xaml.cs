@@ -4,7 +4,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Security.Claims;
 using Microsoft.UI.Xaml.Controls;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Client.ViewModels;
 // For getting the theme
 using Police.Base.Interfaces;

@@ -6,7 +6,7 @@ using Microsoft.Extensions.Logging;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Police.Client.Services.Dems;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 
 namespace Police.Client.Dialogs;
 

@@ -13,7 +13,7 @@ using Police.Client.Models;
 using Police.Client.Services;
 using Police.Models.ViewModels;
 using Police.Web;
-using Police.Web.Core;
+using Labs.Swagger.Core;
 using Police.Web.Interfaces;
 using Police.Web.Services;
 using System.Collections.ObjectModel;
@@ -92,7 +92,7 @@ public class ChatPageViewModel : ViewModelBase
                 return true;
             }
 
-            var updatedGroup = await _chatGroupService.AddMembersAsync(group.Id, workingMembers, sendNotification: false);
+            var updatedGroup = await _chatGroupService.AddMembersAsync(group.Id, workingMembers, isAdmin: false);
             if (updatedGroup == null)
             {
                 return false;
@@ -229,7 +229,7 @@ public class ChatPageViewModel : ViewModelBase
             {
                 return false;
             }
-            var addedGroup = await _chatGroupService.AddMembersAsync(newGroup.Id, officialsToAdd, sendNotification: false) ?? newGroup;
+            var addedGroup = await _chatGroupService.AddMembersAsync(newGroup.Id, officialsToAdd, isAdmin: false) ?? newGroup;
             addedGroup.MemberNames = orderedMemberNames;
             if (string.IsNullOrWhiteSpace(addedGroup.Name))
             {
@@ -1042,7 +1042,7 @@ public class ChatPageViewModel : ViewModelBase
                 {
                     try
                     {
-                        await _chatGroupService.AddMembersAsync(newGroup.Id, members, sendNotification: false);
+                        await _chatGroupService.AddMembersAsync(newGroup.Id, members, isAdmin: false);
                     }
                     catch (Exception ex)
                     {
@@ -1122,7 +1122,7 @@ public class ChatPageViewModel : ViewModelBase
                     newGroup.Id,
                     selectedUser.Id,
                     selectedUser.DisplayName ?? selectedUser.GivenName ?? "Unknown",
-                    sendNotification: false);
+                    isAdmin: false);
 
                 // Join SignalR group for real-time messages
                 if (_chatService != null)
@@ -1146,7 +1146,7 @@ public class ChatPageViewModel : ViewModelBase
 
     void FilterChatGroups()
     {
-                if (GroupSearchText.StartsWith('@'))
+                if (GroupSearchText?.StartsWith('@') == true)
             return;
 
 
