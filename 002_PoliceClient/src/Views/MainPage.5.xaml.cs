@@ -14,6 +14,7 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Navigation;
 using System;
 using System.Linq;
+using System.Security.Claims;
 
 namespace Police.Client.Views
 {
@@ -119,6 +120,19 @@ namespace Police.Client.Views
             {
                 await ViewModel.RequestTrialLicenseAsync(tile.DisplayName);
             }
+        }
+
+        private async void DemsUpload_Click(object sender, RoutedEventArgs e)
+        {
+            await AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenDemsUploadWindowAsync();
+        }
+
+        private async void DemsCredentials_Click(object sender, RoutedEventArgs e)
+        {
+            var officialId = AppServices.GetService<Labs.WinUI.Services.IClaimsPrincipalService>().Current.GetUserGuid();
+            var dialog = new Dialogs.DemsCredentialsDialog(officialId, AppServices.GetService<Labs.Swagger.Core.IOfficialClient>()) { XamlRoot = XamlRoot };
+            await dialog.LoadCredentialsAsync();
+            await dialog.ShowAsync();
         }
 
         private async void GotoChat_Tapped(object sender, TappedRoutedEventArgs e)
