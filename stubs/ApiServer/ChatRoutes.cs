@@ -5,11 +5,11 @@
 // agency ("tid") and name of the bearer token. The hub relays messages, joins and leaves between
 // the connected clients; the routes tell members through it when they are added or removed.
 using System.Collections.Concurrent;
-using System.Text;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.SignalR;
+using Microsoft.AspNetCore.WebUtilities;
 
 namespace ApiServer;
 
@@ -291,9 +291,7 @@ public record Caller(string UserId, string TenantId, string Name)
         var header = context.Request.Headers.Authorization.FirstOrDefault();
         var token = header?.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase) == true
             ? header["Bearer ".Length..] : context.Request.Query["access_token"].FirstOrDefault();
-        var payload = token?.Split('.') is { Length: > 1 } parts ? parts[1].Replace('-', '+').Replace('_', '/') : null;
-        var claims = payload == null ? new JsonObject()
-            : JsonNode.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(payload.PadRight(payload.Length + (4 - payload.Length % 4) % 4, '='))))?.AsObject();
+        var claims = token?.Split('.') is { Length: > 1 } parts ? JsonNode.Parse(WebEncoders.Base64UrlDecode(parts[1])) : null;
         return new Caller(claims?["oid"]?.ToString(), claims?["tid"]?.ToString(), claims?["name"]?.ToString());
     }
 }

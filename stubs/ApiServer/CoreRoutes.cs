@@ -6,7 +6,6 @@ using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Routing;
-using Microsoft.AspNetCore.WebUtilities;
 
 namespace ApiServer;
 
@@ -53,22 +52,16 @@ public static class CoreRoutes
         // ApplicationClient.GetMyAgencyApplicationsAsync: the applications stored for the agency asked for, else the caller's.
         core.MapGet("applications/myagency", (HttpRequest request) =>
             store.Find("core/applications", [new("agencyId", request.Query["agencyId"].FirstOrDefault()
-                ?? MyOfficial(store, request)?["agencyId"]?.ToString() ?? Claim(request, "tid"))]));
+                ?? MyOfficial(store, request)?["agencyId"]?.ToString() ?? Caller.Of(request.HttpContext).TenantId)]));
         // PermissionsClient.GetUserPermissionsAsync: the permission names stored for the caller ("oid").
         core.MapGet("permissions/user", (HttpRequest request) =>
-            store.Get("core/permissions", Claim(request, "oid"))?["permissions"] ?? new JsonArray());
+            store.Get("core/permissions", Caller.Of(request.HttpContext).UserId)?["permissions"] ?? new JsonArray());
         // StatusClient.GetAsync: the Core API answers while the server runs.
         core.MapGet("status", () => Results.Ok());
     }
 
-    private static string Claim(HttpRequest request, string type)
-    {
-        var parts = request.Headers.Authorization.ToString().Split(' ').Last().Split('.');
-        return parts.Length < 2 ? null : JsonNode.Parse(WebEncoders.Base64UrlDecode(parts[1]))?[type]?.ToString();
-    }
-
     private static JsonObject MyOfficial(JsonStore store, HttpRequest request) =>
-        Claim(request, "oid") is { } oid
+        Caller.Of(request.HttpContext).UserId is { } oid
             ? store.Find("core/officials", []).FirstOrDefault(official => new[] { "id", "azureId" }.Any(key =>
                 string.Equals(official[key]?.ToString(), oid, StringComparison.OrdinalIgnoreCase)))
             : null;
