@@ -1,9 +1,10 @@
 // Part of the stand-in API server: the chat API that Labs.Client.Chat's ChatGroupClient calls
 // (/chat/api/chatgroups/...) and the chat hub that Police.Client.Services.ChatService connects to
 // (/chat/chatHub). Groups (chat/groups), memberships (chat/members: user, name, admin, hidden,
-// last seen) and messages (chat/messages) are JsonStore records. The caller is the user ("oid"),
-// agency ("tid") and name of the bearer token. The hub relays messages, joins and leaves between
-// the connected clients; the routes tell members through it when they are added or removed.
+// last seen) and messages (chat/messages) are JsonStore records. The caller is the user as the
+// program knows it after sign-in (Caller.InChat), with the agency ("tid") and name of the bearer
+// token. The hub relays messages, joins and leaves between the connected clients; the routes tell
+// members through it when they are added or removed.
 using System.Collections.Concurrent;
 using System.Text.Json.Nodes;
 using Microsoft.AspNetCore.Builder;
@@ -27,7 +28,7 @@ public static class ChatRoutes
         // The caller creates the group and is its first member and admin.
         groups.MapPost("", (HttpContext context, JsonObject group) =>
         {
-            var caller = Caller.Of(context);
+            var caller = Caller.InChat(store, context);
             foreach (var perUser in new[] { "memberIds", "lastMessageSeen", "hasUnreadMessages", "isHidden" })
                 group.Remove(perUser);
             group["agencyId"] = caller.TenantId;
@@ -39,7 +40,7 @@ public static class ChatRoutes
         });
         groups.MapGet("user", (HttpContext context) =>
         {
-            var caller = Caller.Of(context);
+            var caller = Caller.InChat(store, context);
             return store.Find(Members, [new("userId", caller.UserId)])
                 .Select(member => store.Get(Groups, member["groupId"]?.ToString()))
                 .Where(group => group != null)
@@ -47,13 +48,13 @@ public static class ChatRoutes
         });
         groups.MapGet("agency", (HttpContext context) =>
         {
-            var caller = Caller.Of(context);
+            var caller = Caller.InChat(store, context);
             return store.Find(Groups, [new("agencyId", caller.TenantId)]).Select(group => View(store, group, caller.UserId));
         });
         // The caller's hidden one-to-one chat with the other user.
         groups.MapGet("hidden/{otherUserId}", (HttpContext context, string otherUserId) =>
         {
-            var caller = Caller.Of(context);
+            var caller = Caller.InChat(store, context);
             return store.Find(Members, [new("userId", caller.UserId), new("isHidden", "true")])
                 .Select(member => store.Get(Groups, member["groupId"]?.ToString()))
                 .Where(group => group?["isIndividualChat"]?.GetValue<bool>() == true)
@@ -68,7 +69,7 @@ public static class ChatRoutes
                 attachment?["id"]?.ToString() is { } id && url.TrimEnd('/').EndsWith(id, StringComparison.OrdinalIgnoreCase))
                 is { } found ? Results.Json(found["payload"]) : Results.NotFound());
         groups.MapGet("{groupId}", (HttpContext context, string groupId) =>
-            store.Get(Groups, groupId) is { } group ? Results.Json(View(store, group, Caller.Of(context).UserId)) : Results.NotFound());
+            store.Get(Groups, groupId) is { } group ? Results.Json(View(store, group, Caller.InChat(store, context).UserId)) : Results.NotFound());
         groups.MapDelete("{groupId}", (string groupId) =>
         {
             if (!store.Remove(Groups, groupId))
@@ -93,7 +94,7 @@ public static class ChatRoutes
             if (store.Get(Groups, groupId) is null)
                 return Results.NotFound();
             await AddMembersAsync(store, hub, groupId, request["members"]?.AsArray().OfType<JsonObject>() ?? []);
-            return Results.Json(View(store, store.Get(Groups, groupId), Caller.Of(context).UserId));
+            return Results.Json(View(store, store.Get(Groups, groupId), Caller.InChat(store, context).UserId));
         });
         // The group's members and the removed user hear of it (MemberRemoved).
         groups.MapDelete("{groupId}/members/{userId}", async (string groupId, string userId, IHubContext<ChatHub> hub) =>
@@ -108,9 +109,9 @@ public static class ChatRoutes
             return Results.Ok();
         });
 
-        groups.MapPut("{groupId}/lastseen", (HttpContext context, string groupId) => SetMembership(store, groupId, Caller.Of(context).UserId, "lastSeen", Now()));
-        groups.MapPut("{groupId}/hide", (HttpContext context, string groupId) => SetMembership(store, groupId, Caller.Of(context).UserId, "isHidden", true));
-        groups.MapPut("{groupId}/unhide", (HttpContext context, string groupId) => SetMembership(store, groupId, Caller.Of(context).UserId, "isHidden", false));
+        groups.MapPut("{groupId}/lastseen", (HttpContext context, string groupId) => SetMembership(store, groupId, Caller.InChat(store, context).UserId, "lastSeen", Now()));
+        groups.MapPut("{groupId}/hide", (HttpContext context, string groupId) => SetMembership(store, groupId, Caller.InChat(store, context).UserId, "isHidden", true));
+        groups.MapPut("{groupId}/unhide", (HttpContext context, string groupId) => SetMembership(store, groupId, Caller.InChat(store, context).UserId, "isHidden", false));
 
         // A message with a file (multipart: message, file), stored and relayed like a hub message.
         groups.MapPost("{groupId}/attachments", async (HttpContext context, string groupId, IHubContext<ChatHub> hub) =>
@@ -130,7 +131,7 @@ public static class ChatRoutes
                 ["payload"] = Convert.ToBase64String(content.ToArray()),
                 ["sizeInBytes"] = content.Length,
             };
-            var caller = Caller.Of(context);
+            var caller = Caller.InChat(store, context);
             var message = ChatHub.NewMessage(groupId, caller, form["message"].FirstOrDefault(), attachment);
             store.Add(Messages, message);
             await ChatHub.DeliverAsync(hub.Clients, message);
@@ -210,7 +211,7 @@ public class ChatHub(JsonStore store) : Hub
 
     public override Task OnConnectedAsync()
     {
-        UserOfConnection[Context.ConnectionId] = Caller.Of(Context.GetHttpContext()).UserId;
+        UserOfConnection[Context.ConnectionId] = Caller.InChat(store, Context.GetHttpContext()).UserId;
         return base.OnConnectedAsync();
     }
 
@@ -232,7 +233,7 @@ public class ChatHub(JsonStore store) : Hub
     {
         if (groupId == null)
             throw new HubException("A message needs a group.");
-        var record = NewMessage(groupId.ToString(), Caller.Of(Context.GetHttpContext()), message, null);
+        var record = NewMessage(groupId.ToString(), Caller.InChat(store, Context.GetHttpContext()), message, null);
         store.Add(ChatRoutes.Messages, record);
         await DeliverAsync(Clients, record);
     }
@@ -247,7 +248,7 @@ public class ChatHub(JsonStore store) : Hub
     {
         if (groupId == null)
             return [];
-        var userId = Caller.Of(Context.GetHttpContext()).UserId;
+        var userId = Caller.InChat(store, Context.GetHttpContext()).UserId;
         var messages = store.Find(ChatRoutes.Messages, [new("groupId", groupId.ToString())]);
         foreach (var message in messages)
             message["isOwnMessage"] = string.Equals(message["senderId"]?.ToString(), userId, StringComparison.OrdinalIgnoreCase);
@@ -293,5 +294,16 @@ public record Caller(string UserId, string TenantId, string Name)
             ? header["Bearer ".Length..] : context.Request.Query["access_token"].FirstOrDefault();
         var claims = token?.Split('.') is { Length: > 1 } parts ? JsonNode.Parse(WebEncoders.Base64UrlDecode(parts[1])) : null;
         return new Caller(claims?["oid"]?.ToString(), claims?["tid"]?.ToString(), claims?["name"]?.ToString());
+    }
+
+    /// <summary>
+    /// The caller of the chat API and hub. After sign-in the program knows the user by the id of
+    /// the official whose id or azureId is the token's "oid" (as officials/me finds it), so that
+    /// official's id is the user; the "oid" itself when no official has it.
+    /// </summary>
+    public static Caller InChat(JsonStore store, HttpContext context)
+    {
+        var caller = Of(context);
+        return caller with { UserId = CoreRoutes.MyOfficial(store, context.Request)?["id"]?.ToString() ?? caller.UserId };
     }
 }

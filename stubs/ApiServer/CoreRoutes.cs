@@ -34,19 +34,32 @@ public static class CoreRoutes
             });
             return Results.Ok();
         });
+        // PersonClient.QuickSearchAllAsync and VehicleClient.QuickSearchAsync (the search page's
+        // suggestions): the records that match the query (GivenName, Surname, BirthDate as
+        // yyyy-MM-dd; LicenseNumber, LicenseState), as QuickPersonSummary and QuickVehicleSummary.
+        core.MapGet("people/quick", (HttpRequest request) =>
+            store.Find("core/people", request.Query).Select(person => Pick(person, "id", "givenName", "surname", "birthDate", "gender", "race")));
+        core.MapGet("vehicles/quick", (HttpRequest request) =>
+            store.Find("core/vehicles", request.Query).Select(vehicle => Pick(vehicle, "id", "year", "exteriorColor", "licenseNumber", "licenseState", "make", "manufacturer", "model")));
+        // InitializeClient.InitializeAsync (sign-in): a POST without a body, which the Core API answers.
+        core.MapPost("initialize", () => Results.Ok());
         // OfficialClient.GetMyOfficialAsync: the official whose id or azureId is the caller's "oid".
         core.MapGet("officials/me", (HttpRequest request) =>
             MyOfficial(store, request) is { } official ? Results.Json(official) : Results.NotFound());
-        // OfficialClient.Get/PutDEMSLoginAsync: one DEMS login per official, kept under the official's id.
+        // OfficialClient.Get/PutDEMSLoginAsync: one DEMS login per official, kept under the official's
+        // id. A PUT keeps the stored values of the fields it leaves out or sends as null (the
+        // credentials dialog sends only login and password).
         core.MapGet("officials/{id}/demslogin", (string id) =>
             store.Get("core/demslogins", id) is { } login ? Results.Json(login) : Results.NotFound());
         core.MapPut("officials/{id}/demslogin", (string id, JsonObject login) =>
         {
             if (store.Get("core/officials", id) == null)
                 return Results.NotFound();
-            login["id"] = id;
-            if (!store.Replace("core/demslogins", id, login))
-                store.Add("core/demslogins", login);
+            var stored = store.Get("core/demslogins", id) ?? new JsonObject { ["id"] = id };
+            foreach (var (name, value) in login.Where(field => field.Value != null))
+                stored[name] = value.DeepClone();
+            if (!store.Replace("core/demslogins", id, stored))
+                store.Add("core/demslogins", stored);
             return Results.Ok();
         });
         // ApplicationClient.GetMyAgencyApplicationsAsync: the applications stored for the agency asked for, else the caller's.
@@ -60,9 +73,12 @@ public static class CoreRoutes
         core.MapGet("status", () => Results.Ok());
     }
 
-    private static JsonObject MyOfficial(JsonStore store, HttpRequest request) =>
+    public static JsonObject MyOfficial(JsonStore store, HttpRequest request) =>
         Caller.Of(request.HttpContext).UserId is { } oid
             ? store.Find("core/officials", []).FirstOrDefault(official => new[] { "id", "azureId" }.Any(key =>
                 string.Equals(official[key]?.ToString(), oid, StringComparison.OrdinalIgnoreCase)))
             : null;
+
+    private static JsonObject Pick(JsonObject record, params string[] names) =>
+        new(names.Select(name => KeyValuePair.Create(name, record[name]?.DeepClone())));
 }

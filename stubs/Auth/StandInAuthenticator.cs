@@ -12,6 +12,7 @@ public class StandInAuthenticator : IAuthenticator, IAuthenticator2
     [
         new("tid", "6f1c2a3b-0000-4000-8000-000000000001"),
         new("oid", "6f1c2a3b-0000-4000-8000-000000000002"),
+        new("sub", "stand-in-subject-0002"),
         new("name", "Test Officer"),
         new("unique_name", "officer@agency.example"),
     ];

@@ -1,14 +1,12 @@
-// Stand-in for the program's client information provider, which reads the name and version from
-// the Windows package identity that a run here does not have (plan D11).
+// Stand-in for the one part of the program's client information provider (015
+// AddUserDetailsInitializer, over 013 ClientInformationProvider) that needs Windows: the version,
+// which it reads from the Windows package identity that a run here does not have (plan D11). The
+// name and application id are the program's own; the version is the program assembly's.
 using Labs.Client.Net;
 
 namespace StandIns;
 
-public class StandInClientInformationProvider : IClientInformationProvider
+public class StandInClientInformationProvider : AddUserDetailsInitializer, IClientInformationProvider
 {
-    public string GetClientName() => "Police365";
-
-    public string GetClientVersion() => "1.0.0.0";
-
-    public string GetClientApplicationId() => null;
+    public new string GetClientVersion() => typeof(AddUserDetailsInitializer).Assembly.GetName().Version?.ToString();
 }

@@ -1,4 +1,5 @@
 using System.Security.Claims;
+using System.Text.Json.Nodes;
 using System.Threading.Channels;
 using Labs.Client.Net;
 using Labs.Client.Services;
@@ -15,7 +16,8 @@ public class ChatTests
     static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
 
     /// <summary>
-    /// The chat registrations of AppBase.
+    /// The chat registrations of AppBase, and the signed-in user's official, whose id the program
+    /// knows the user by after sign-in (its azureId is the token's "oid").
     /// </summary>
     static ChatGroupService SetupChat()
     {
@@ -24,10 +26,11 @@ public class ChatTests
             services.AddTransient<Labs.Client.Chat.ChatGroupClient>();
             services.AddTransient<ChatGroupService>();
         });
+        TestServices.Server.Store.Add("core/officials", new JsonObject { ["id"] = Me.ToString(), ["azureId"] = TestServices.Authenticator.Claims.First(claim => claim.Type == "oid").Value });
         return AppServices.GetService<ChatGroupService>();
     }
 
-    static Guid Me => Guid.Parse(TestServices.Authenticator.Claims.First(claim => claim.Type == "oid").Value);
+    static readonly Guid Me = Guid.NewGuid();
 
     [Fact]
     public async Task GroupIsCreatedFilledListedAndAOneToOneChatHiddenAndShownAgainAndAMemberRemoved()

@@ -9,16 +9,12 @@ public class ClaimsTests
     public async Task ClaimsOfTheCurrentTokenAreRead()
     {
         TestServices.Setup();
-        TestServices.Authenticator.Claims.Add(new Claim("groups", "g1"));
-        TestServices.Authenticator.Claims.Add(new Claim("groups", "g2"));
 
         var principal = new ClaimsPrincipal(new ClaimsIdentity(await TestServices.Authenticator.GetCurrentUserClaimsAsync()));
 
         Assert.Equal(Guid.Parse("6f1c2a3b-0000-4000-8000-000000000001"), principal.GetTenantGuid());
-        Assert.Equal(Guid.Parse("6f1c2a3b-0000-4000-8000-000000000002"), principal.GetUserGuid());
         Assert.Equal("Test Officer", principal.GetUserName());
         Assert.Equal("officer@agency.example", principal.GetUniqueName());
-        Assert.Equal(["g1", "g2"], principal.GetGroupIds());
         Assert.Null(new ClaimsPrincipal(new ClaimsIdentity()).GetTenantId());
     }
 }

@@ -13,7 +13,7 @@ namespace Police365.Tests;
 public class DemsTests
 {
     [Fact]
-    public async Task StagedEvidenceArrivesWholeWithItsCategoryAndALoginDemsRefusesFailsTheUpload()
+    public async Task SavedCredentialsLetStagedEvidenceArriveWholeWithItsCategoryAndALoginDemsRefusesFailsTheUpload()
     {
         var officialId = Guid.NewGuid();
         // The registrations of AppBase (the clients, the principal) and App (the DEMS services).
@@ -32,7 +32,15 @@ public class DemsTests
         store.Add("core/officials", new JsonObject { ["id"] = officialId.ToString() });
         store.Add("dems/users", JsonNode.Parse("""{ "agencyNumber": 7, "login": "officer7", "password": "s3cret", "userId": 4711, "userName": "Officer Seven" }""").AsObject());
         var officialClient = AppServices.GetService<IOfficialClient>();
-        using (await officialClient.PutDEMSLoginAsync(officialId, new DEMSLogin { BaseUrl = TestServices.Server.Address + "dems", AgencyNumber = 7, Login = "officer7", Password = "s3cret" })) { }
+        // The official's DEMS login as the agency set it up, with a password DEMS no longer takes.
+        using (await officialClient.PutDEMSLoginAsync(officialId, new DEMSLogin { BaseUrl = TestServices.Server.Address + "dems", AgencyNumber = 7, Login = "officer7", Password = "expired" })) { }
+        // The credentials dialog's save (DemsCredentialsDialog): the login and password alone, and the session cleared.
+        async Task SaveCredentialsAsync(string password)
+        {
+            using (await officialClient.PutDEMSLoginAsync(officialId, new DEMSLogin { Login = "officer7", Password = password })) { }
+            AppServices.GetService<DemsSessionCache>().Clear();
+        }
+        await SaveCredentialsAsync("s3cret");
         var uploads = AppServices.GetService<DemsBackgroundUploadService>();
         var completed = Channel.CreateUnbounded<DemsUpload>();
         uploads.UploadCompleted += (_, upload) => completed.Writer.TryWrite(upload);
@@ -48,9 +56,7 @@ public class DemsTests
         Assert.Equal(("scene.jpg", "Photo", "4711", "Scene", "North door"),
             (stored["fileName"].ToString(), stored["categoryName"].ToString(), stored["userId"].ToString(), stored["label"].ToString(), stored["note"].ToString()));
 
-        // The credentials dialog's save: a new login for the official, and the session cleared.
-        using (await officialClient.PutDEMSLoginAsync(officialId, new DEMSLogin { BaseUrl = TestServices.Server.Address + "dems", AgencyNumber = 7, Login = "officer7", Password = "wrong" })) { }
-        AppServices.GetService<DemsSessionCache>().Clear();
+        await SaveCredentialsAsync("wrong");
         uploads.Enqueue([Staged("second.jpg")]);
 
         var refused = await completed.Reader.ReadAsync().AsTask().WaitAsync(TimeSpan.FromSeconds(10));

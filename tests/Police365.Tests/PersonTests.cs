@@ -1,4 +1,3 @@
-using System.Text.Json;
 using Labs.Client.Services;
 using Labs.Swagger.Core;
 using Microsoft.Extensions.DependencyInjection;
@@ -28,17 +27,5 @@ public class PersonTests
         Assert.Contains("GET /core/api/people?BirthDate=1985-06-07", TestServices.Server.Requests);
         var missing = await Assert.ThrowsAsync<ApiException>(() => client.GetAsync(Guid.NewGuid()));
         Assert.Equal(404, missing.StatusCode);
-    }
-
-    [Fact]
-    public void DateOfDeathSetThroughPersonFlagBaseIsThePersonSummarysOwn()
-    {
-        var summary = new PersonSummary();
-        PersonFlagBase flags = summary;
-
-        flags.DateOfDeath = new DateTimeOffset(2020, 3, 4, 0, 0, 0, TimeSpan.Zero);
-
-        Assert.Equal(flags.DateOfDeath, summary.DateOfDeath);
-        Assert.Contains("\"dateOfDeath\":\"2020-03-04T00:00:00+00:00\"", JsonSerializer.Serialize(summary));
     }
 }

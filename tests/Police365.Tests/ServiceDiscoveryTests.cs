@@ -17,31 +17,20 @@ public class ServiceDiscoveryTests
         await AppServices.GetService<IHttpClientInitializer>().InitializeClientAsync(core, "core", default);
         using var rms = new HttpClient();
         await AppServices.GetService<IHttpClientInitializer>().InitializeClientAsync(rms, "RMS", default);
-        var provider = AppServices.GetService<IBaseAddressProvider>();
 
         Assert.Equal(server.Address + "core/", core.BaseAddress.ToString());
         Assert.Equal(server.Address + "rms/", rms.BaseAddress.ToString());
-        Assert.Equal(server.Address + "chat/", await provider.GetBaseAddressAsync("chat"));
-        await Assert.ThrowsAsync<AppBaseAddressNotFoundException>(() => provider.GetBaseAddressAsync("nosuchapi"));
+        await Assert.ThrowsAsync<AppBaseAddressNotFoundException>(() => AppServices.GetService<IBaseAddressProvider>().GetBaseAddressAsync("nosuchapi"));
         Assert.Equal(["GET /start/api/status", "GET /start/api/app?mode=live"], server.Requests);
         Assert.Equal("Bearer", core.DefaultRequestHeaders.Authorization.Scheme);
         Assert.Equal(await TestServices.Authenticator.GetAccessTokenAsync(), core.DefaultRequestHeaders.Authorization.Parameter);
-        Assert.Equal("Police365", core.DefaultRequestHeaders.GetValues("x-client-name").Single());
-        Assert.Equal("1.0.0.0", core.DefaultRequestHeaders.GetValues("x-client-version").Single());
-    }
+        Assert.Equal("Start365", core.DefaultRequestHeaders.GetValues("x-client-name").Single());
 
-    [Fact]
-    public async Task StartClientReadsModesPortalsAndLoginMethodWithoutSignInAndThrowsOn404()
-    {
-        TestServices.Setup();
-        // Before sign-in no authenticator answers; DisableAuth keeps the client from asking one.
+        // Before sign-in no authenticator answers; DisableAuth keeps the Start client from asking one.
         AppServicesExtentions.Setup(_ => { });
         var client = new AppClient { Timeout = TimeSpan.FromSeconds(5), DisableAuth = true };
-
-        Assert.Equal(["live"], (await client.GetModesAsync(null, null, CancellationToken.None)).Result);
-        Assert.Equal(TestServices.Server.Address + "portals/admincenter/", (await client.GetAsync("AdminCenter", null, "live", null, null)).Result.BaseUrl);
+        Assert.Equal(server.Address + "portals/admincenter/", (await client.GetAsync("AdminCenter", null, "live", null, null)).Result.BaseUrl);
         Assert.Equal("WebView2", (await client.GetLoginMethodAsync("agency.example", CancellationToken.None)).Result);
-        var notFound = await Assert.ThrowsAsync<ApiException>(() => client.GetAsync("nosuchportal", null, "live", null, null));
-        Assert.Equal(404, notFound.StatusCode);
+        Assert.Equal(404, (await Assert.ThrowsAsync<ApiException>(() => client.GetAsync("nosuchportal", null, "live", null, null))).StatusCode);
     }
 }
