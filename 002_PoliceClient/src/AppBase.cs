@@ -44,7 +44,10 @@ namespace Police.Client
 		{
 			// The Start service names the address of every other API; its own address is the
 			// setting POLICE365_START_URL (an environment variable), else the production service.
+			// When its status call fails, the local Start service is asked: the setting
+			// POLICE365_START_LOCAL_URL, else the same address.
 			Police.Web.Start.StartBaseClient.BaseUrl = Environment.GetEnvironmentVariable("POLICE365_START_URL") ?? "https://portal.example/start/";
+			Police.Web.Start.StartBaseClient.LocalBaseUrl = Environment.GetEnvironmentVariable("POLICE365_START_LOCAL_URL") ?? Police.Web.Start.StartBaseClient.BaseUrl;
 			SetupCrossProjectConnections(additionalActions);
 		}
 

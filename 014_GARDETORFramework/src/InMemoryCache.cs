@@ -11,8 +11,9 @@ namespace GARDETOR.Framework
         private readonly ConcurrentDictionary<string, (DateTimeOffset Moment, object Item)> inMemoryCache = new ConcurrentDictionary<string, (DateTimeOffset Moment, object Item)>();
 
         /// <summary>
-        /// Entries older than ts are removed and reported as a miss; a null ts never expires.
-        /// Example: ts of 5 minutes drops an entry stored 6 minutes ago.
+        /// Entries older than ts are reported as a miss but kept, so a read with a longer ts still
+        /// finds them (the next SetAsync overwrites them); a null ts never expires. Example: ts of
+        /// 5 minutes misses an entry stored 6 minutes ago, and ts of 10 minutes finds it.
         /// </summary>
         public async Task<T> GetAsync<T>(string key, TimeSpan? ts) where T : class
         {
@@ -22,7 +23,6 @@ namespace GARDETOR.Framework
                     ? (DateTimeOffset?)(DateTime.Now - ts.GetValueOrDefault())
                     : null))
                 {
-                    var r = inMemoryCache.TryRemove(key, out existing);
                     return default(T);
                 }
 

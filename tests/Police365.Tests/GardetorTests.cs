@@ -28,15 +28,19 @@ public class GardetorTests
     }
 
     [Fact]
-    public async Task CachedValueIsServedUntilItExpires()
+    public async Task CachedValueIsServedWhileItReloadsPastTheRefreshInterval()
     {
         var loads = 0;
-        Func<Task<IEnumerable<int>>> source = () => Task.FromResult<IEnumerable<int>>([++loads]);
-        var cached = source.CachedInMemory(Guid.NewGuid().ToString(), TimeSpan.FromMilliseconds(200));
+        Func<Task<IEnumerable<int>>> source = async () => { await Task.Delay(50); return [++loads]; };
+        var cached = source.CachedInMemory(Guid.NewGuid().ToString(), TimeSpan.FromMilliseconds(300), TimeSpan.FromSeconds(30));
 
         Assert.Equal([1], await cached());
         Assert.Equal([1], await cached());
-        await Task.Delay(300);
+        await Task.Delay(400);
+        // Past the refresh interval, within the max age: the old value, while a reload runs.
+        Assert.Equal([1], await cached());
+        Assert.True(SpinWait.SpinUntil(() => loads == 2, TimeSpan.FromSeconds(5)));
+        await Task.Delay(50);
         Assert.Equal([2], await cached());
     }
 

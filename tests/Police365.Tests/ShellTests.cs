@@ -1,6 +1,7 @@
 using System.Security.Claims;
 using Labs.Client.Interfaces;
 using Labs.Swagger.Core;
+using Labs.WinUI.Net;
 using Labs.WinUI.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Police.Base.Extensions;
@@ -12,8 +13,8 @@ using StandIns;
 namespace Police365.Tests;
 
 /// <summary>
-/// The parts of the settings dialog, the mode selection and the connectivity badge that run
-/// without Windows.
+/// The parts of the settings dialog, the mode selection, the connectivity badge and the sign-in
+/// method link that run without Windows.
 /// </summary>
 public class ShellTests
 {
@@ -71,8 +72,41 @@ public class ShellTests
         Assert.Equal((false, false, "Red"), (badge.HasInternet, badge.HasConnection, badge.Color));
     }
 
+    [Fact]
+    public async Task AV3LoginMethodLinkSelectsWam()
+    {
+        var configuration = new ChosenMethod();
+        TestServices.Setup(services => services.AddSingleton<IWinUIAuthenticationConfiguration>(configuration));
+        // police:?action=setLoginMethod&loginMethod=V3, as App puts it in the launch arguments.
+        LaunchArgsProvider.LaunchArgs = new() { ["action"] = "setLoginMethod", ["loginMethod"] = "V3" };
+        var appService = new AppService();
+
+        // As LoginPageViewModel.LoginAsync hands it on.
+        Assert.True(await appService.SetLoginMethod(appService.GetLaunchArgs()["loginMethod"].Trim().ToLower()));
+
+        Assert.Equal(AuthenticationMethod.WAM, configuration.Method);
+    }
+
     private sealed class Offline : IInternetStatusService
     {
         public bool HasInternet() => false;
+    }
+
+    /// <summary>
+    /// Keeps the method chosen, in place of Authenticator, which keeps it in the Windows publisher cache.
+    /// </summary>
+    private sealed class ChosenMethod : IWinUIAuthenticationConfiguration
+    {
+        public AuthenticationMethod? Method { get; private set; }
+
+        public Task ChangeAuthenticationMethodAsync(AuthenticationMethod? method)
+        {
+            Method = method;
+            return Task.CompletedTask;
+        }
+
+        public Task CopyMsalCacheToPublisherCacheAsync() => Task.CompletedTask;
+
+        public Task ClearDefaultAuthenticationMethodAsync() => Task.CompletedTask;
     }
 }

@@ -1,10 +1,6 @@
-using Police.Client.Constants;
-using Police.Client.Logging;
 using Police.Client.Models;
 using Police.Client.Services;
 using Police.Client.ViewModels;
-using Police.Models;
-using Police.Models.Entities;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;

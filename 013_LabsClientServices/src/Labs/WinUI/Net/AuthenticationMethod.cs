@@ -9,7 +9,8 @@ public enum AuthenticationMethod
     WebView2,
     WAM,
     WAB,
-    AzureAdV2,
-    UwpAuthenticationBroker,
-    UwpAuthenticationBrokerWithWam
+    // The names AppService.SetLoginMethod gives the same three methods (default/v1, v2, v3).
+    AzureAdV2 = WebView2,
+    UwpAuthenticationBroker = WAB,
+    UwpAuthenticationBrokerWithWam = WAM
 }
