@@ -31,6 +31,15 @@ public sealed partial class AvailableUpdatesDialog : ContentDialog
         await ViewModel.HandleInstallClickAsync();
     }
 
+    /// <summary>
+    /// No way out (close button, Escape) while the view model holds the close button off, as it
+    /// does mid-install.
+    /// </summary>
+    private void Dialog_Closing(ContentDialog sender, ContentDialogClosingEventArgs args)
+    {
+        args.Cancel = !ViewModel.IsCloseButtonEnabled;
+    }
+
     private async void Install_Click(object sender, RoutedEventArgs e)
     {
         await ViewModel.HandleInstallSingleClickAsync((sender as FrameworkElement)?.DataContext as AvailableUpdateDisplayItem);

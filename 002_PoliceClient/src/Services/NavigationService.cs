@@ -20,6 +20,11 @@ public class NavigationService : Police.Base.Interfaces.INavigationService
     private static Window? _chatWindow;
     private static Frame? _chatFrame;
 
+    /// <summary>
+    /// The windows opened here (search, messages, chat, ...) that are still open.
+    /// </summary>
+    public static List<Window> OpenWindows { get; } = new();
+
     private static Window? MainWindow => AppServices.GetService<IWindowProvider>()?.GetWindow();
 
     private static Frame? RootFrame => MainWindow?.Content as Frame ?? (MainWindow?.Content as Panel)?.Children.OfType<Frame>().FirstOrDefault();
@@ -130,6 +135,9 @@ public class NavigationService : Police.Base.Interfaces.INavigationService
     private static (Window Window, Frame Frame) CreateWindow(string title)
     {
         var frame = new Frame();
-        return (new Window { Content = frame, Title = title }, frame);
+        var window = new Window { Content = frame, Title = title };
+        OpenWindows.Add(window);
+        window.Closed += (_, _) => OpenWindows.Remove(window);
+        return (window, frame);
     }
 }

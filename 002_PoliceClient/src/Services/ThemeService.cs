@@ -48,9 +48,12 @@ namespace Police.Client.Services
 
         private Task SetRequestedThemeAsync()
         {
-            if (AppServices.GetService<IWindowProvider>()?.GetWindow()?.Content is FrameworkElement rootElement)
+            foreach (var window in NavigationService.OpenWindows.Prepend(AppServices.GetService<IWindowProvider>()?.GetWindow()))
             {
-                rootElement.RequestedTheme = ElementTheme;
+                if (window?.Content is FrameworkElement rootElement)
+                {
+                    rootElement.RequestedTheme = ElementTheme;
+                }
             }
 
             return Task.CompletedTask;

@@ -34,6 +34,8 @@ namespace Police.Client.Views
         {
             ViewModel = AppServicesExtentions.CreateInstance<MainPageViewModel>();
             InitializeComponent();
+            InitializeBindings();
+            InitializeLayoutControls();
             ViewModel.SelectGroup = () => StorePivot.SelectedIndex = 0;
             _current = this;
         }
@@ -70,9 +72,84 @@ namespace Police.Client.Views
             }
         }
 
-        private async void Search_Click(object sender, RoutedEventArgs e)
+        /// <summary>
+        /// Gives the controls of MainPage.Layout.cs, which the page's XAML places, their items
+        /// (built by CreateTileItem and CreateSnapshotItem), texts and handlers.
+        /// </summary>
+        private void InitializeLayoutControls()
         {
-            await AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenSearchPageWindowAsync(null);
+            foreach (var gridView in new[] { ixnotroAppsGridView, addonAppsGridView, recommendedAppsGridView, evidenceAppsGridView, jmsAppsGridView, prosecutionAppsGridView, cadAppsGridView, civilAppsGridView, pinnedAppsGridView, snapshotsGridView })
+            {
+                gridView.ItemTemplate = (DataTemplate)Resources["BuiltItemTemplate"];
+                gridView.ContainerContentChanging += BuiltItem_ContainerContentChanging;
+            }
+
+            Bind(ixnotroAppsGridView, ItemsControl.ItemsSourceProperty, "IxnotroAppsApplicationTiles");
+            Bind(evidenceAppsGridView, ItemsControl.ItemsSourceProperty, "EvidenceApplicationTiles");
+            Bind(jmsAppsGridView, ItemsControl.ItemsSourceProperty, "JMSApplicationTiles");
+            Bind(prosecutionAppsGridView, ItemsControl.ItemsSourceProperty, "ProsecutionApplicationTiles");
+            Bind(cadAppsGridView, ItemsControl.ItemsSourceProperty, "CadApplicationTiles");
+            Bind(civilAppsGridView, ItemsControl.ItemsSourceProperty, "CivilApplicationTiles");
+
+            snapshotsGridView.Tapped += Snapshot_Tapped;
+            snapshotsGrid.Children.Add(snapshotsGridView);
+            snapshotsGrid.Children.Add(snapshotsProgressRing);
+
+            pinnedHeaderPanel.Children.Add(pinnedHeaderButton);
+            pinnedHeaderButton.Content = "Licensed";
+            Bind(pinnedHeaderButton, Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, "LicensedAppCommand");
+
+            foreach (var button in new[] { showAllAppsButton, allAppsBackButton })
+            {
+                Bind(button, ContentControl.ContentProperty, "IsShowAllApplicationsText");
+                Bind(button, Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, "IsShowAllApplicationsCommand");
+            }
+
+            registerButton.Content = "Register";
+            registerButton.Click += async (_, _) => ViewModel.IsRegistered = !await AppServices.GetService<Police.Base.Interfaces.IAppRegistrationService>().RegisterApp();
+
+            appSearchBox.PlaceholderText = "Search applications";
+            appSearchBox.QueryIcon = new SymbolIcon(Symbol.Find);
+
+            personSearchButton.Content = "Person";
+            vehicleSearchButton.Content = "Vehicle";
+            propertySearchButton.Content = "Property";
+
+            chatButton.Content = chatButtonText;
+            chatButton.AddHandler(TappedEvent, new TappedEventHandler(GotoChat_Tapped), true);
+        }
+
+        /// <summary>
+        /// Builds each container's tile or snapshot once; a recycled container keeps it, and its
+        /// bindings follow the container's new item.
+        /// </summary>
+        private void BuiltItem_ContainerContentChanging(ListViewBase sender, ContainerContentChangingEventArgs args)
+        {
+            if (args.ItemContainer.ContentTemplateRoot is Border { Child: null } host)
+            {
+                host.Child = sender == snapshotsGridView ? CreateSnapshotItem() : CreateTileItem();
+            }
+        }
+
+        /// <summary>
+        /// Person, vehicle or property suggestions, as the search page finds them, in the mode the
+        /// launcher's search buttons chose; the chosen one opens in the search window.
+        /// </summary>
+        private async void EntitySearch_TextChanged(AutoSuggestBox sender, AutoSuggestBoxTextChangedEventArgs args)
+        {
+            if (args.Reason == AutoSuggestionBoxTextChangeReason.UserInput && sender.Text?.Length > 2)
+            {
+                sender.ItemsSource = ViewModel.IsPersonSearch ? await SearchPage.GetPersonResultsAsync(sender)
+                    : ViewModel.IsVehicleSearch ? await SearchPage.GetVehicleResultsAsync(sender)
+                    : await SearchPage.GetPropertyResultsAsync(sender);
+            }
+        }
+
+        private async void EntitySearch_SuggestionChosen(AutoSuggestBox sender, AutoSuggestBoxSuggestionChosenEventArgs args)
+        {
+            sender.Text = "";
+            sender.ItemsSource = null;
+            await AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenSearchPageWindowAsync(args.SelectedItem);
         }
 
         private void Theme_Click(object sender, RoutedEventArgs e)
@@ -84,9 +161,34 @@ namespace Police.Client.Views
 
         private async void Tile_Click(object sender, RoutedEventArgs e)
         {
-            if (TileOf(sender) is { } tile)
+            if (TileOf(sender) is { IsQrCode: true } qrTile)
+            {
+                await AppServices.GetService<Police.Base.Interfaces.IDialogService>().QrCodeDialogAsync(qrTile.Protocol, qrTile.DisplayName);
+            }
+            else if (TileOf(sender) is { } tile)
             {
                 await AppServices.GetService<IProtocolService>().ProtocolAsync(tile);
+            }
+        }
+
+        /// <summary>
+        /// The tile's address in the portal page or in the browser, as the item's OpenUrlInType tag
+        /// says.
+        /// </summary>
+        private async void OpenIn_Click(object sender, RoutedEventArgs e)
+        {
+            if (TileOf(sender) is not { } tile)
+            {
+                return;
+            }
+
+            if ((Labs.Client.Products.OpenUrlInType)((FrameworkElement)sender).Tag == Labs.Client.Products.OpenUrlInType.WebView)
+            {
+                await AppServices.GetService<Police.Base.Interfaces.INavigationService>().OpenWebViewPageWithUrl(tile.Protocol, tile.DisplayName);
+            }
+            else
+            {
+                await AppServices.GetService<Police.Base.Interfaces.IUriLauncherService>().LaunchUriAsync(new Uri(tile.Protocol));
             }
         }
 

@@ -24,34 +24,49 @@ public sealed partial class MainPage : Page
 
     private Button CreateTileItem()
     {
-        var autoLaunchItem = new MenuFlyoutItem();
+        var pinItem = new MenuFlyoutItem { Text = "Pin / Unpin" };
+        pinItem.Click += TogglePin_Click;
+
+        var autoLaunchItem = new MenuFlyoutItem { Text = "Launch at start" };
+        autoLaunchItem.Click += ToggleAutoLaunch_Click;
         autoLaunchItem.SetBinding(UIElement.VisibilityProperty,
             CreateItemBinding(nameof(ApplicationTile.IsAutoLaunchVisible), BindingMode.OneWay, "InvertedBoolToVisibilityConverter"));
 
-        var enableItem = new MenuFlyoutItem();
+        var enableItem = new MenuFlyoutItem { Text = "Request a trial" };
+        enableItem.Click += RequestTrial_Click;
         enableItem.SetBinding(UIElement.VisibilityProperty,
             CreateItemBinding(nameof(ApplicationTile.IsEnabled), BindingMode.OneWay, "InvertedBoolToVisibilityConverter"));
 
         var downloadItem = new MenuFlyoutItem();
+        downloadItem.Click += Download_Click;
         downloadItem.SetBinding(MenuFlyoutItem.TextProperty,
             CreateItemBinding(nameof(ApplicationTile.DownloadMenuText), BindingMode.OneWay));
 
-        var storeItem = new MenuFlyoutItem();
+        var storeItem = new MenuFlyoutItem { Command = ViewModel.UpdatesAvailableCommand };
         storeItem.SetBinding(MenuFlyoutItem.TextProperty,
             CreateItemBinding(nameof(ApplicationTile.StoreMenuText), BindingMode.OneWay));
 
-        var webViewItem = new MenuFlyoutItem { Tag = OpenUrlInType.WebView };
-        var browserItem = new MenuFlyoutItem { Tag = OpenUrlInType.Browser };
+        var uninstallItem = new MenuFlyoutItem { Text = "Uninstall" };
+        uninstallItem.Click += RemoveModule;
+        uninstallItem.SetBinding(UIElement.VisibilityProperty,
+            CreateItemBinding(nameof(ApplicationTile.CanUninstall), BindingMode.OneWay, "BoolToVisibilityConverter"));
 
-        var openInItem = new MenuFlyoutSubItem();
+        var webViewItem = new MenuFlyoutItem { Tag = OpenUrlInType.WebView, Text = "WebView" };
+        var browserItem = new MenuFlyoutItem { Tag = OpenUrlInType.Browser, Text = "Browser" };
+        webViewItem.Click += OpenIn_Click;
+        browserItem.Click += OpenIn_Click;
+
+        var openInItem = new MenuFlyoutSubItem { Text = "Open in" };
         openInItem.Items.Add(webViewItem);
         openInItem.Items.Add(browserItem);
 
         var flyout = new MenuFlyout();
+        flyout.Items.Add(pinItem);
         flyout.Items.Add(autoLaunchItem);
         flyout.Items.Add(enableItem);
         flyout.Items.Add(downloadItem);
         flyout.Items.Add(storeItem);
+        flyout.Items.Add(uninstallItem);
         flyout.Items.Add(openInItem);
 
         var displayNameText = new TextBlock();
@@ -63,6 +78,7 @@ public sealed partial class MainPage : Page
             ContextFlyout = flyout,
             Content = displayNameText
         };
+        tileButton.Click += Tile_Click;
         // BorderBrushKey is a string, so it needs a converter to become a Brush.
         tileButton.SetBinding(Control.BorderBrushProperty,
             CreateItemBinding(nameof(ApplicationTile.BorderBrushKey), BindingMode.OneWay, "StringToBrushConverter"));

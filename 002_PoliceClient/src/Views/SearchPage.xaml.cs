@@ -104,7 +104,7 @@ public sealed partial class SearchPage : Page
         }
     }
 
-    private static async Task<List<VehicleWrapper>> GetVehicleResultsAsync(AutoSuggestBox sender)
+    internal static async Task<List<VehicleWrapper>> GetVehicleResultsAsync(AutoSuggestBox sender)
     {
         // Text containing a space is sent as two terms, the words before and after the first
         // space. Any words after the second are ignored.
@@ -122,7 +122,7 @@ public sealed partial class SearchPage : Page
         return results;
     }
 
-    private static async Task<List<PersonWrapper>> GetPersonResultsAsync(AutoSuggestBox sender)
+    internal static async Task<List<PersonWrapper>> GetPersonResultsAsync(AutoSuggestBox sender)
     {
         var people = new List<PersonWrapper>();
 
@@ -158,7 +158,7 @@ public sealed partial class SearchPage : Page
         return people;
     }
 
-    private static async Task<List<PropertyWrapper>> GetPropertyResultsAsync(AutoSuggestBox sender)
+    internal static async Task<List<PropertyWrapper>> GetPropertyResultsAsync(AutoSuggestBox sender)
     {
         var property = (await AppServices.GetService<IPropertyClient>().GetManyAsync(propertyDescription: sender.Text)).Select(x => PropertyWrapper.Initialize(x)).ToList();
 

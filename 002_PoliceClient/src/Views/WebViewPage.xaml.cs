@@ -22,6 +22,11 @@ namespace Police.Client.Views
             this.DataContext = ViewModel = AppServicesExtentions.CreateInstance<WebViewPageViewModel>();
         }
 
+        private void Back_Click(object sender, RoutedEventArgs e)
+        {
+            AppServices.GetService<Police.Base.Interfaces.INavigationService>().GoBack();
+        }
+
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
             if (e.Parameter is WebViewType webViewType)
