@@ -1,4 +1,3 @@
-using System.Reflection;
 using Labs.Client.Services;
 using Labs.Swagger.Core;
 using Microsoft.Extensions.DependencyInjection;
@@ -47,8 +46,7 @@ public class SearchPageTests
         // "Ann Lee 03/14/1990" typed into the search box: SearchPage.GetPersonResultsAsync reads the
         // birth date with the page's GetDate and asks for the suggestions; one is chosen.
         var parts = "Ann Lee 03/14/1990".Split(" ");
-        var birthDate = (DateTime?)typeof(SearchPage).GetMethod("GetDate", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, [parts[2]]);
-        var suggestions = await people.QuickSearchAllAsync(null, givenName: parts[0], surname: parts[1], birthDate: birthDate);
+        var suggestions = await people.QuickSearchAllAsync(null, givenName: parts[0], surname: parts[1], birthDate: SearchPage.GetDate(parts[2]));
         var chosen = Assert.Single(suggestions.Select(x => PersonWrapper.Initialize(x)));
         var viewModel = AppServicesExtentions.CreateInstance<SearchPageViewModel>();
         viewModel.PersonSearchId = chosen.Id;

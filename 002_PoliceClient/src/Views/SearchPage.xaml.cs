@@ -171,7 +171,7 @@ public sealed partial class SearchPage : Page
         return property;
     }
 
-    static DateTime? GetDate(string dateString)
+    internal static DateTime? GetDate(string dateString)
     {
         DateTime? dob = null;
         // Accepts only text with at least two slashes and a four-digit last segment, e.g.
