@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Microsoft.UI.Dispatching;
 using Microsoft.UI.Xaml;
 using Microsoft.Windows.AppLifecycle;
+using Police.Background;
 using Windows.ApplicationModel.Activation;
 using WinRT;
 using WinRT.Interop;
@@ -32,10 +33,30 @@ public class Program
     [global::System.Runtime.InteropServices.DllImport("user32.dll", ExactSpelling = true)]
     private static extern bool SetForegroundWindow(nint hWnd);
 
+    [global::System.Runtime.InteropServices.DllImport("ole32.dll")]
+    private static extern int CoRegisterClassObject(
+        in Guid rclsid,
+        [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IClassFactory pUnk,
+        uint dwClsContext,
+        uint flags,
+        out uint lpdwRegister
+    );
+
     [global::System.STAThreadAttribute]
     static int Main(string[] args)
     {
         ComWrappersSupport.InitializeComWrappers();
+        // COM starts the program with this argument (the COM server of Package.appxmanifest) to run a
+        // background task: instead of the UI, it registers the class factories of the two task classes
+        // (CLSCTX_LOCAL_SERVER, REGCLS_MULTIPLEUSE) and waits on an event that nothing sets, handling
+        // COM calls, so the tasks run in this process for as long as Windows keeps it.
+        if (args.Contains("-BackgroundTaskServer"))
+        {
+            CoRegisterClassObject(typeof(RegisterBackgroundTask).GUID, new BackgroundTaskFactory(() => new RegisterBackgroundTask()), 4, 1, out _);
+            CoRegisterClassObject(typeof(UpdateTask).GUID, new BackgroundTaskFactory(() => new UpdateTask()), 4, 1, out _);
+            CoWaitForMultipleObjects(0, uint.MaxValue, 1, [CreateEvent(IntPtr.Zero, true, false, null)], out _);
+            return 0;
+        }
         bool isRedirect = DecideRedirection();
         if (!isRedirect)
         {
