@@ -10,6 +10,7 @@ using Labs.WinUI.Product.Notification.Services;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Navigation;
 using System;
@@ -97,12 +98,12 @@ namespace Police.Client.Views
 
             pinnedHeaderPanel.Children.Add(pinnedHeaderButton);
             pinnedHeaderButton.Content = "Licensed";
-            Bind(pinnedHeaderButton, Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, "LicensedAppCommand");
+            Bind(pinnedHeaderButton, ButtonBase.CommandProperty, "LicensedAppCommand");
 
             foreach (var button in new[] { showAllAppsButton, allAppsBackButton })
             {
                 Bind(button, ContentControl.ContentProperty, "IsShowAllApplicationsText");
-                Bind(button, Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, "IsShowAllApplicationsCommand");
+                Bind(button, ButtonBase.CommandProperty, "IsShowAllApplicationsCommand");
             }
 
             registerButton.Content = "Register";
