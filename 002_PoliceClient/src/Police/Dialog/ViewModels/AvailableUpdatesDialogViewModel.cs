@@ -150,7 +150,7 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 
 	private async Task InstallAvailableUpdatesAsync()
 	{
-		List<AvailableUpdateDisplayItem> installableUpdates = Updates.Where((AvailableUpdateDisplayItem x) => x.CanInstall).ToList();
+		List<AvailableUpdateDisplayItem> installableUpdates = Updates.Where((AvailableUpdateDisplayItem x) => x.CanInstall && x.InstallButtonText != "Installed").ToList();
 		if (installableUpdates.Count == 0)
 		{
 			IsInstallationComplete = true;
