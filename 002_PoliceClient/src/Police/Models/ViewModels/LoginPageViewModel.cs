@@ -156,15 +156,24 @@ public class LoginPageViewModel : ViewModelBase
     /// </summary>
     private async Task InitializeSignalRForChatServiceAsync()
     {
-        var principalService = AppServices.GetService<IClaimsPrincipalService>();
-        var agencyId = principalService.Current.GetTenantGuid();
-        var agencyClient = AppServices.GetService<IAgencyClient>();
-        // The agency lookup is outside the try, so its exceptions reach LoginAsync.
-        var agency = await agencyClient.GetAsync(agencyId);
+        bool useDM;
+        try
+        {
+            var principalService = AppServices.GetService<IClaimsPrincipalService>();
+            var agencyId = principalService.Current.GetTenantGuid();
+            var agencyClient = AppServices.GetService<IAgencyClient>();
+            // Agency lookup failures are logged and chat setup is skipped.
+            var agency = await agencyClient.GetAsync(agencyId);
 
-        // UseDM equal to 1 means enabled. Lists.Use365DM is set before the early return, so it is
-        // false for agencies without it.
-        var useDM = agency.UseDM == 1;
+            // UseDM equal to 1 means enabled. Lists.Use365DM is set before the early return, so it is
+            // false for agencies without it.
+            useDM = agency.UseDM == 1;
+        }
+        catch (Exception e)
+        {
+            Logger.LogException(e, "Failed to get agency for ChatService");
+            return;
+        }
         Lists.Use365DM = useDM;
 
         if (!useDM)
