@@ -163,6 +163,8 @@ public class DownloadService : IDownloadService
 
             var response = await handler.GetAsync(new Uri(url));
 
+            response.EnsureSuccessStatusCode();
+
             var folder = await (await FileSystemCache.Instance.GetLocalFolderAsync()).CreateFolderAsync("Installers", CreationCollisionOption.OpenIfExists);
 
             var file = await folder.CreateFileAsync($"{tile.Id}.appinstaller", CreationCollisionOption.ReplaceExisting);
