@@ -1,4 +1,5 @@
 using System.Security.Claims;
+using Labs.Client.Services;
 using Labs.Swagger.Core;
 using Labs.WinUI.Services;
 using Microsoft.Extensions.DependencyInjection;
@@ -17,9 +18,12 @@ public class DeepLinkTests
     {
         var launcher = new StandInUriLauncherService();
         var claims = new ClaimsPrincipalService();
+        var shown = new ShownMessages();
         TestServices.Setup(services =>
         {
             services.AddSingleton<IUriLauncherService>(launcher);
+            services.AddSingleton<IMessageDialogService>(shown);
+            services.AddSingleton<ILogger>(shown);
             services.AddSingleton<IModeSelectionService, StandInModeProvider>();
             services.AddSingleton<IClaimsPrincipalService>(claims);
         });
@@ -37,5 +41,28 @@ public class DeepLinkTests
         Assert.Equal(
             [$"rms:?ReportId={reportId}{modeAndUser}", $"ncic:person?FirstName=Ann&LastName=Lee{modeAndUser}", $"records:?vehicleId={vehicleId}{modeAndUser}"],
             launcher.Launched.Select(uri => uri.OriginalString));
+
+        // An activity whose app has no tile tells the user so and launches nothing.
+        await protocols.ProtocolAsync(new ActivityWrapper { EntityActivityType = EntityActivityType.Incident, EntityId = reportId });
+        Assert.Equal([Police.Base.Constants.AppNotDetected("Incident")], shown);
+        Assert.Equal(3, launcher.Launched.Count);
+    }
+
+    /// <summary>
+    /// Records the messages the program shows to the user.
+    /// </summary>
+    sealed class ShownMessages : List<string>, IMessageDialogService, ILogger
+    {
+        public Task<MessageCommand> ShowAsync(string message, string title = null, params MessageCommand[] commands)
+        {
+            Add(message);
+            return Task.FromResult<MessageCommand>(null);
+        }
+
+        public void LogException(Exception exception, string customMessage = "", string tag = "", string filePath = "", int lineNumber = -1, string memberName = "") { }
+
+        public void LogMessage(string message) { }
+
+        public void TrackEvent(string eventName, IDictionary<string, string> properties = null, IDictionary<string, double> metrics = null) { }
     }
 }

@@ -30,7 +30,7 @@ public class ProtocolService : IProtocolService
 {
     /// <summary>
     /// The branches are independent ifs, so an activity type matching none leaves protocol empty
-    /// and tile null; SetupCanProtocolAsync then reads tile.IsEnabled before any empty check.
+    /// and tile null; a null tile shows a message before SetupCanProtocolAsync is reached.
     /// </summary>
     public async Task ProtocolAsync(ActivityWrapper activity)
     {
@@ -39,7 +39,7 @@ public class ProtocolService : IProtocolService
         if (activity.EntityActivityType == EntityActivityType.Report)
         {
             // The tile lookup returns null when no tile has this Id, and GetSafeSuffixProtocol
-            // dereferences it directly.
+            // then yields a placeholder that is never launched.
             tile = Lists.ApplicationTiles.FirstOrDefault(x => x.Id == "RMS");
             protocol = $"{GetSafeSuffixProtocol(tile)}{nameof(ProtocolUrl.ReportId)}={activity.EntityId}";
         }
@@ -89,6 +89,12 @@ public class ProtocolService : IProtocolService
         {
             tile = Lists.ApplicationTiles.FirstOrDefault(x => x.Id == "CAD_Dispatch");
             protocol = $"{GetSafeSuffixProtocol(tile)}{nameof(ProtocolUrl.IncidentId)}={activity.EntityId}";
+        }
+        if (tile is null)
+        {
+            await AppServices.GetService<IMessageDialogService>().ShowAsync(Constants.AppNotDetected(activity.EntityActivityType.ToString()));
+            _logger.LogMessage("No tile setup for " + activity.EntityActivityType);
+            return;
         }
         // The check runs on the URL without Mode and User; LaunchUriAsync appends those
         // afterwards.
@@ -223,7 +229,7 @@ public class ProtocolService : IProtocolService
     /// </summary>
     private static string GetSafeSuffixProtocol(ApplicationTile tile)
     {
-        var customProtocol = tile.Protocol;
+        var customProtocol = tile?.Protocol ?? string.Empty;
         if (!customProtocol.EndsWith(":?"))
         {
             if (customProtocol.EndsWith(":"))
