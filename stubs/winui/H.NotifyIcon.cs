@@ -1,7 +1,8 @@
 // Stand-in for the members the program calls from H.NotifyIcon.WinUI, which is not served here:
-// the TaskbarIcon control and Window.Hide(bool). They hand on to the served H.NotifyIcon core
-// package, which makes the real notification-area icon: its tooltip and icon, a left click that
-// runs LeftClickCommand, and a right-click menu made from the items of ContextFlyout.
+// the TaskbarIcon control (shown when loaded or on ForceCreate) and Window.Hide(bool). They hand
+// on to the served H.NotifyIcon core package, which makes the real notification-area icon: its
+// tooltip and icon, a left click that runs LeftClickCommand, and a right-click menu made from the
+// items of ContextFlyout.
 using System.Windows.Input;
 using H.NotifyIcon.Core;
 using H.NotifyIcon.EfficiencyMode;
@@ -43,6 +44,11 @@ namespace H.NotifyIcon
         }
 
         public ICommand LeftClickCommand { get; set; }
+
+        /// <summary>
+        /// Shows the icon of a control that is created in code and never loaded into a window.
+        /// </summary>
+        public void ForceCreate() => Create();
 
         /// <summary>
         /// Shows the icon once the control is loaded; a menu item picked in the icon's menu clicks

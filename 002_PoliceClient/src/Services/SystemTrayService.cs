@@ -78,6 +78,8 @@ namespace Police.Client.Services
                 contextMenu.Items.Add(exitItem);
 
                 _taskbarIcon.ContextFlyout = contextMenu;
+
+                _taskbarIcon.ForceCreate();
             }
             catch (Exception ex)
             {
