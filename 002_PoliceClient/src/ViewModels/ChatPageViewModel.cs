@@ -1311,6 +1311,7 @@ public class ChatPageViewModel : ViewModelBase
                             // Set PreviousMessage for hover down-arrow navigation
                             message.PreviousMessage = ChatMessages.LastOrDefault();
                             ChatMessages.Add(message);
+                            _unfilteredGroupMessages.Add(message);
                             AddMessage(message);
                             ScrollToBottom?.Invoke();
                             MoveGroupToTop(message.GroupId.Value);
