@@ -254,10 +254,10 @@ public partial class MainPage : Microsoft.UI.Xaml.Controls.Page
             }
         }
 
-        // Returns 0, so the matching item ends up with a width of 0.
-        static int SetMenuItemWidth()
+        // Returns NaN, so the matching item sizes itself to its content.
+        static double SetMenuItemWidth()
         {
-            return 0;
+            return double.NaN;
         }
     }
 
@@ -271,12 +271,8 @@ public partial class MainPage : Microsoft.UI.Xaml.Controls.Page
         {
             if (e.Key == Windows.System.VirtualKey.F5)
             {
-                // F5 reloads the embedded WebView2 only when it arrives as an extended key. A
-                // plain F5 does nothing here.
-                if (e.KeyStatus.IsExtendedKey)
-                {
-                    ViewModel.WebView2Core.CoreWebView2.Reload();
-                }
+                // F5 reloads the embedded WebView2.
+                ViewModel.WebView2Core.CoreWebView2.Reload();
             }
             else if (e.Key == Windows.System.VirtualKey.F11)
             {
@@ -303,7 +299,7 @@ partial class MainPage
 {
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2511")]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::WinRT.WinRTExposedType(typeof(global::WinRT.Police_ClientVtableClasses.Police_Client_Views_MessagePage_MessagePage_obj1_BindingsWinRTTypeDetails))]
+    [global::WinRT.WinRTExposedType(typeof(global::WinRT.Police_ClientVtableClasses.Police_Client_Views_MainPage_MainPage_obj1_BindingsWinRTTypeDetails))]
     [global::WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Markup.IComponentConnector")]
     private partial class MainPage_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IMainPage_Bindings
     {
