@@ -6,7 +6,7 @@ namespace Police.Client.Views
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2511")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::WinRT.WinRTRuntimeClassNameAttribute("Microsoft.UI.Xaml.Markup.IComponentConnector")]
-        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.Police_ClientVtableClasses.Police_Client_Views_MessagePage_MessagePage_obj1_BindingsWinRTTypeDetails))]
+        [global::WinRT.WinRTExposedTypeAttribute(typeof(global::WinRT.Police_ClientVtableClasses.Police_Client_Views_MainPage_MainPage_obj1_BindingsWinRTTypeDetails))]
         private partial class MainPage_obj1_Bindings : global::Microsoft.UI.Xaml.Markup.IComponentConnector, IMainPage_Bindings{
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2511")]
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
