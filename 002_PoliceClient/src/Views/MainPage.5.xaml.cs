@@ -140,9 +140,16 @@ namespace Police.Client.Views
         {
             if (args.Reason == AutoSuggestionBoxTextChangeReason.UserInput && sender.Text?.Length > 2)
             {
-                sender.ItemsSource = ViewModel.IsPersonSearch ? await SearchPage.GetPersonResultsAsync(sender)
-                    : ViewModel.IsVehicleSearch ? await SearchPage.GetVehicleResultsAsync(sender)
-                    : await SearchPage.GetPropertyResultsAsync(sender);
+                try
+                {
+                    sender.ItemsSource = ViewModel.IsPersonSearch ? await SearchPage.GetPersonResultsAsync(sender)
+                        : ViewModel.IsVehicleSearch ? await SearchPage.GetVehicleResultsAsync(sender)
+                        : await SearchPage.GetPropertyResultsAsync(sender);
+                }
+                catch (Exception ex)
+                {
+                    AppServices.GetService<Labs.Client.Services.ILogger>().LogException(ex, "", "FailedToGetSearchResults");
+                }
             }
         }
 
@@ -302,10 +309,22 @@ namespace Police.Client.Views
             // The sender must be a MenuFlyoutItem; any other data context is ignored.
             if ((sender as MenuFlyoutItem).DataContext is ApplicationTile app)
             {
-                var pkg = new Windows.Management.Deployment.PackageManager();
-                var result = await pkg.RemovePackageAsync(app.FullName);
-                app.FullName = null;
-                app.Rpc();
+                try
+                {
+                    var pkg = new Windows.Management.Deployment.PackageManager();
+                    var result = await pkg.RemovePackageAsync(app.FullName);
+                    if (result.ExtendedErrorCode != null)
+                    {
+                        AppServices.GetService<Labs.Client.Services.ILogger>().LogException(result.ExtendedErrorCode);
+                        return;
+                    }
+                    app.FullName = null;
+                    app.Rpc();
+                }
+                catch (Exception ex)
+                {
+                    AppServices.GetService<Labs.Client.Services.ILogger>().LogException(ex);
+                }
             }
         }
 
