@@ -76,7 +76,14 @@ public sealed partial class SearchPage : Page
             // whatever suggestions are already shown.
             if (sender.Text?.Length > 2)
             {
-                await SetSearchAsbItemsAsync(sender);
+                try
+                {
+                    await SetSearchAsbItemsAsync(sender);
+                }
+                catch (Exception ex)
+                {
+                    AppServices.GetService<ILogger>().LogException(ex, "", "FailedToGetSearchResults");
+                }
             }
         }
     }
