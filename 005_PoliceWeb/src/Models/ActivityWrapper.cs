@@ -64,9 +64,9 @@ public class ActivityWrapper : Activity
                 // Takes the last underscore-separated part of the enum name, so RECORDS_REPORT
                 // gives "REPORT" and WARRANT gives itself.
                 var displayName = entityType.Split(new[] { "_" }, StringSplitOptions.RemoveEmptyEntries).LastOrDefault() ?? entityType;
-                // The comparison is case-sensitive against "Report", so an all-caps enum part does
-                // not enter this branch.
-                if (displayName == "Report" && HasDescription)
+                // The comparison against "Report" ignores case, so an all-caps enum part also
+                // enters this branch.
+                if (string.Equals(displayName, "Report", StringComparison.OrdinalIgnoreCase) && HasDescription)
                 {
                     try
                     {
