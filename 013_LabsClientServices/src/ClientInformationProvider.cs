@@ -41,8 +41,15 @@ public class ClientInformationProvider(string name, string? applicationId = null
     public string? GetClientVersion()
     {
         // Only a found version is cached. When none is found, the next call tries again.
-        if (_versionCache is null && Package.Current?.Id?.Version is { } version)
-            _versionCache = $"{version.Major}.{version.Minor}.{version.Build}.{version.Revision}";
+        try
+        {
+            if (_versionCache is null && Package.Current?.Id?.Version is { } version)
+                _versionCache = $"{version.Major}.{version.Minor}.{version.Build}.{version.Revision}";
+        }
+        catch (InvalidOperationException)
+        {
+            // The process has no package identity, so no version is available.
+        }
 
         return _versionCache;
     }
