@@ -109,7 +109,7 @@ namespace GARDETOR.Framework
                 }
             }
 
-            return (T)o;
+            return o == null ? default(T) : (T)o;
         }
     }
 }

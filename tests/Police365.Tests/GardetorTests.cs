@@ -23,6 +23,8 @@ public class GardetorTests
 
         var failed = new TaskCompletionSource<Exception>();
         ICommand failing = new AsyncCommand<int>(_ => throw new InvalidOperationException("boom"), errorHandler: failed.SetResult);
+        // The command is asked with no parameter before its binding has one.
+        Assert.True(failing.CanExecute(null));
         failing.Execute("7");
         Assert.Equal("boom", (await failed.Task).Message);
     }
