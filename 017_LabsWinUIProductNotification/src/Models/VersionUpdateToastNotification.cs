@@ -72,16 +72,20 @@ namespace Labs.WinUI.Product.Notification.Models
         public static string ProtocolUri { get; set; }
 
         /// <summary>
-        /// The delegate only discards the task reference and never awaits it, so the task runs
-        /// wherever it was started, not on the UI thread.
+        /// A task that has not been started is run on the UI thread; a task already started keeps
+        /// running where it was started. In both cases the task is awaited so its faults surface.
         /// </summary>
         public async Task RunUsingDispatcherAsync(Task task)
         {
             await Windows.ApplicationModel.Core.CoreApplication.MainView.CoreWindow.Dispatcher.RunAsync(
                 Windows.UI.Core.CoreDispatcherPriority.Normal, () =>
                 {
-                    _ = task; // Ignore the task result in the dispatcher
+                    if (task.Status == TaskStatus.Created)
+                    {
+                        task.RunSynchronously();
+                    }
                 });
+            await task;
         }
 
 
