@@ -132,7 +132,7 @@ namespace Labs.WinUI.Product.Notification.Services.Implementations
             return async () =>
             {
                 // Try to get from cache first
-                var cachedResult = await GetAsync<T>(key, maxAge);
+                var cachedResult = await GetAsync<T>(key, refreshInterval ?? maxAge);
                 if (cachedResult != null)
                 {
                     Console.WriteLine($"[WinUICacheProvider] Cache hit for key: {key}");
@@ -142,7 +142,21 @@ namespace Labs.WinUI.Product.Notification.Services.Implementations
                 Console.WriteLine($"[WinUICacheProvider] Cache miss for key: {key}, fetching fresh data");
 
                 // Cache miss or expired - fetch fresh data
-                var freshResult = await source();
+                T freshResult;
+                try
+                {
+                    freshResult = await source();
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine($"[WinUICacheProvider] Source failed for key: {key}: {ex.Message}");
+                    var staleResult = await GetAsync<T>(key, maxAge);
+                    if (staleResult != null)
+                    {
+                        return staleResult;
+                    }
+                    throw;
+                }
                 
                 // Cache the fresh result if it's not null
                 if (freshResult != null)
