@@ -27,12 +27,12 @@ public class ApplicationSnapshotService : IApplicationSnapshotService
             // older entries remain alongside the one being added.
             await CleanOldEntriesAsync(folder, _maxEntryCount - 1); // leave one spot for the new entry
             // The id, application and item type joined by the separator form the shared base name
-            // of the .json and .png pair. Reusing the same values reopens and overwrites the
-            // existing files.
+            // of the .json and .png pair. Reusing the same values replaces the existing .json
+            // file and reopens the existing image file.
             var filename = $"{id}{_separator}{application}{_separator}{itemType}";
 
             var file = await folder.CreateFileAsync(filename + _jsonExtension,
-                CreationCollisionOption.OpenIfExists);
+                CreationCollisionOption.ReplaceExisting);
 
             var json = new JsonFileContent
             {
