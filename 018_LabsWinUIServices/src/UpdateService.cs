@@ -79,7 +79,14 @@ namespace Labs.WinUI.Services
                 if (minimumVersion > _installedVersion)
                 {
                     LogUpdateCheckStatus(_logger, "MandatoryUpdate. Local version: " + _installedVersion?.ToString());
-                    await OpenInstallerAsync(application);
+                    try
+                    {
+                        await OpenInstallerAsync(application);
+                    }
+                    catch (Exception ex)
+                    {
+                        _logger.LogException(ex, "OpenInstallerFailed. Local version: " + _installedVersion?.ToString());
+                    }
                     
                     return new UpdateResult("An update is required to use this application. Please update the application.", false, true, null);
                 }
@@ -228,6 +235,7 @@ namespace Labs.WinUI.Services
         {
             var http = new HttpClient();
             var response = await http.GetAsync(new Uri(application.DownloadUrl));
+            response.EnsureSuccessStatusCode();
             var installersFolder = await ApplicationData.Current.LocalFolder.CreateFolderAsync("Installers", CreationCollisionOption.OpenIfExists);
             var file = await installersFolder.CreateFileAsync($"{application.Id}.appinstaller", CreationCollisionOption.ReplaceExisting);
             using (var outputStream = await file.OpenStreamForWriteAsync())
