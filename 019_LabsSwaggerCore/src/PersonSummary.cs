@@ -1336,7 +1336,7 @@ namespace Labs.Swagger.Core
         /// </summary>
         [global::System.Text.Json.Serialization.JsonPropertyName("rowVersion")]
 
-        [global::System.ComponentModel.DataAnnotations.StringLength(8)]
+        [global::System.ComponentModel.DataAnnotations.MaxLength(8)]
         public byte[]? RowVersion
         {
             get
