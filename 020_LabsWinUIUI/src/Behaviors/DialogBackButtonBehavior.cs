@@ -10,6 +10,7 @@ namespace Labs.WinUI.UI.Behaviors;
 public sealed class DialogBackButtonBehavior : Behavior<ContentDialog>
 {
     FrameworkElement _root;
+    PointerEventHandler _pointerHandler;
 
     protected override void OnAttached()
     {
@@ -33,7 +34,7 @@ public sealed class DialogBackButtonBehavior : Behavior<ContentDialog>
         {
             // Handled events are included so the back press is still seen after controls inside
             // the dialog have marked the pointer event handled.
-            _root.AddHandler(UIElement.PointerPressedEvent, new PointerEventHandler(OnPointerPressed), handledEventsToo: true);
+            _root.AddHandler(UIElement.PointerPressedEvent, _pointerHandler ??= new PointerEventHandler(OnPointerPressed), handledEventsToo: true);
         }
     }
 
@@ -46,9 +47,9 @@ public sealed class DialogBackButtonBehavior : Behavior<ContentDialog>
     {
         if (_root != null)
         {
-            // RemoveHandler matches on the method, so a fresh delegate for the same handler
-            // removes the one that was added.
-            _root.RemoveHandler(UIElement.PointerPressedEvent, new PointerEventHandler(OnPointerPressed));
+            // RemoveHandler is given the same delegate instance that was added, so the
+            // added handler is removed.
+            _root.RemoveHandler(UIElement.PointerPressedEvent, _pointerHandler);
             _root = null;
         }
     }
