@@ -50,10 +50,9 @@ public sealed class ValidateHeightBehavior : Behavior<TextBox>
         try
         {
             var parsed = ImperialLength.Parse(tb.Text);
-            // A value outside either set limit clears the field while typing, as soon as the
-            // parsed total goes past it.
-            if (MaxHeightInInches.HasValue && parsed.TotalInches > MaxHeightInInches.Value ||
-                MinHeightInInches.HasValue && parsed.TotalInches < MinHeightInInches.Value)
+            // A value above a set maximum clears the field while typing, as soon as the
+            // parsed total goes past it. The minimum is checked when the field loses focus.
+            if (MaxHeightInInches.HasValue && parsed.TotalInches > MaxHeightInInches.Value)
             {
                 // Setting Text here raises TextChanging again; an empty string fails to parse and
                 // is set to empty once more.
@@ -75,6 +74,10 @@ public sealed class ValidateHeightBehavior : Behavior<TextBox>
             // back.
             var parsed = ImperialLength.Parse(tb.Text);
             var text = parsed.ToString();
+            if (MinHeightInInches.HasValue && parsed.TotalInches < MinHeightInInches.Value)
+            {
+                text = string.Empty;
+            }
             if (text != tb.Text)
             {
                 tb.Text = text;
