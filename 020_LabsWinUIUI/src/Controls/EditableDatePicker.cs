@@ -493,7 +493,7 @@ namespace Labs.WinUI.UI.Controls
                 parsedDate = CoerceDate(parsedDate);
                 UpdateDateOnLostFocus(dateBox, parsedDate);
             }
-            else if (DateTime.TryParseExact(dateText, new string[] { "MMddyy", standardFormat, "MMddyyyy", "yyyyMMdd" }, null, DateTimeStyles.None, out var parsedDateTime))
+            else if (DateTime.TryParseExact(dateBox.Text.Trim(), new string[] { "MMddyy", standardFormat, "MMddyyyy", "yyyyMMdd" }, null, DateTimeStyles.None, out var parsedDateTime))
             {
                 parsedDate = CoerceDate(parsedDateTime);
                 UpdateDateOnLostFocus(dateBox, parsedDate);
@@ -519,7 +519,7 @@ namespace Labs.WinUI.UI.Controls
             {
                 // Need to format the text to the standard since there is no fire of the date changed event.
                 // Only in LostFocus we will format the text as the fire of the Date Changed event will format as well in all cases.
-                dateBox.Text = newDate.ToString(standardFormat);
+                dateBox.Text = newDate.ToString(standardFormat, _formatProvider);
             }
 
             // SelectedDate is set before Date. Its callback copies the value into Date and the
@@ -677,7 +677,7 @@ namespace Labs.WinUI.UI.Controls
             newDate = CoerceDate(newDate);
             DateChanged?.Invoke(this, new ValueChangedEventArgs<DateTimeOffset>(newDate));
 
-            ViewModel.DateText = newDate.ToString(standardFormat);
+            ViewModel.DateText = newDate.ToString(standardFormat, _formatProvider);
 
             // This assignment syncs SelectedDate with Date. Its callback assigns Date back, but
             // with an equal value, so the callbacks stop after one round.
@@ -695,7 +695,7 @@ namespace Labs.WinUI.UI.Controls
             if (newDate.HasValue)
             {
                 Date = newDate.Value;
-                ViewModel.DateText = newDate.Value.ToString(standardFormat);
+                ViewModel.DateText = newDate.Value.ToString(standardFormat, _formatProvider);
             }
             else
             {
