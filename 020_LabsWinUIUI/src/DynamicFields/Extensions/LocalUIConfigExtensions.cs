@@ -18,8 +18,8 @@ internal static class LocalUIConfigExtensions
         }
         else
         {
-            // Assumes the list exists; a null list throws here even though the lookup above
-            // allowed for it.
+            // Creates the list first when it does not exist yet.
+            localUIConfig.DynamicFields ??= new();
             localUIConfig.DynamicFields.Add(dynamicField);
         }
     }
