@@ -340,6 +340,7 @@ public class DynamicFieldsHelper
         else
         {
             var cd = new ContentDialog();
+            cd.XamlRoot = host.XamlRoot;
             var content = new DynamicEditAll(LocalDynamicFields, ReadOnlyControls, cd.Hide, listViewVisibility: Visibility.Collapsed, gridViewVisibility: Visibility.Visible, host.RequestedTheme);
 
             cd.Content = content;
