@@ -31,17 +31,30 @@ public class SelectorProperties : DependencyObject
         // once; without it one right-click would run the handler several times.
         selector.RightTapped -= Selector_RightTapped;
         selector.Unloaded -= Selector_Unloaded;
+        selector.Loaded -= Selector_Loaded;
 
         if (e.NewValue is bool b && b)
         {
+            selector.RightTapped += Selector_RightTapped;
+            selector.Unloaded += Selector_Unloaded;
+            selector.Loaded += Selector_Loaded;
+        }
+    }
+
+    private static void Selector_Loaded(object sender, RoutedEventArgs e)
+    {
+        if (sender is Selector selector && GetAutoClear(selector))
+        {
+            selector.RightTapped -= Selector_RightTapped;
+            selector.Unloaded -= Selector_Unloaded;
             selector.RightTapped += Selector_RightTapped;
             selector.Unloaded += Selector_Unloaded;
         }
     }
 
     /// <summary>
-    /// Handlers are dropped on unload, but AutoClear stays true, so a reloaded selector stays
-    /// unhooked until the value changes again.
+    /// Handlers are dropped on unload and added again when the selector loads while AutoClear is
+    /// true.
     /// </summary>
     private static void Selector_Unloaded(object sender, RoutedEventArgs e)
     {

@@ -27,9 +27,22 @@ public sealed class TextBoxProperties : DependencyObject
         // true.
         tb.BeforeTextChanging -= TextBox_BeforeTextChanging;
         tb.Unloaded -= Tb_Unloaded;
+        tb.Loaded -= Tb_Loaded;
 
         if (e.NewValue is bool b && b)
         {
+            tb.BeforeTextChanging += TextBox_BeforeTextChanging;
+            tb.Unloaded += Tb_Unloaded;
+            tb.Loaded += Tb_Loaded;
+        }
+    }
+
+    private static void Tb_Loaded(object sender, RoutedEventArgs e)
+    {
+        if (sender is Microsoft.UI.Xaml.Controls.TextBox tb && GetIsNumberOnly(tb))
+        {
+            tb.BeforeTextChanging -= TextBox_BeforeTextChanging;
+            tb.Unloaded -= Tb_Unloaded;
             tb.BeforeTextChanging += TextBox_BeforeTextChanging;
             tb.Unloaded += Tb_Unloaded;
         }
