@@ -37,8 +37,7 @@ public sealed class Validation : DependencyObject
     );
 
     /// <summary>
-    /// The border is updated only from Loaded, so a change made while the control is already loaded
-    /// shows no effect until it loads again.
+    /// The border is updated from Loaded, and at once when the control is already loaded.
     /// </summary>
     private static void OnHasErrorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
@@ -54,6 +53,11 @@ public sealed class Validation : DependencyObject
 
         c.Loaded += C_Loaded;
         c.Unloaded += C_Unloaded;
+
+        if (c.IsLoaded)
+        {
+            C_Loaded(c, new RoutedEventArgs());
+        }
     }
 
     private static void C_Loaded(object sender, RoutedEventArgs e)
