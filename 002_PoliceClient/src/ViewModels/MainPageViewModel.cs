@@ -712,7 +712,7 @@ namespace Police.Client.ViewModels
 
         /// <summary>
         /// Pinned tiles come from the IsPinned flag on the shared tile list, not from the bound
-        /// collection. Each pinned tile is then refreshed with Rpc.
+        /// collection. Each pinned tile is then refreshed with RaiseDerivedPropertiesChanged.
         /// </summary>
         private void UpdatePinnedTiles()
         {
@@ -720,7 +720,7 @@ namespace Police.Client.ViewModels
 
             foreach (var item in PinnedApplicationTiles)
             {
-                item.Rpc();
+                item.RaiseDerivedPropertiesChanged();
             }
 
             RaisePropertyChanged(() => HasNoPinned);
@@ -1223,12 +1223,12 @@ namespace Police.Client.ViewModels
             {
                 foreach (var item in Lists.ApplicationTiles)
                 {
-                    item.Rpc();
+                    item.RaiseDerivedPropertiesChanged();
                 }
 
                 foreach (var item in PinnedApplicationTiles)
                 {
-                    item.Rpc();
+                    item.RaiseDerivedPropertiesChanged();
                 }
             }
         }

@@ -319,7 +319,7 @@ namespace Police.Client.Views
                         return;
                     }
                     app.FullName = null;
-                    app.Rpc();
+                    app.RaiseDerivedPropertiesChanged();
                 }
                 catch (Exception ex)
                 {

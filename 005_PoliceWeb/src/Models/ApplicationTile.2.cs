@@ -9,8 +9,8 @@ using Labs.Swagger.Core;
 namespace Police.Web.Models;
 
 /// <summary>
-/// Tile model for one application. Its computed properties are refreshed through Rpc whenever the
-/// inputs it tracks change.
+/// Tile model for one application. Its computed properties are refreshed through
+/// RaiseDerivedPropertiesChanged whenever the inputs it tracks change.
 /// </summary>
 public class ApplicationTile : Labs.Client.Products.Application
 {
@@ -51,7 +51,7 @@ public class ApplicationTile : Labs.Client.Products.Application
             currentInstalledVersion = value;
             // The update and tooltip state depend on the installed version, so every dependent
             // binding is refreshed.
-            Rpc();
+            RaiseDerivedPropertiesChanged();
         }
     }
 
@@ -61,7 +61,7 @@ public class ApplicationTile : Labs.Client.Products.Application
         set
         {
             isMyApp = value;
-            Rpc();
+            RaiseDerivedPropertiesChanged();
         }
     }
 
@@ -72,7 +72,7 @@ public class ApplicationTile : Labs.Client.Products.Application
         set
         {
             _fullName = value;
-            Rpc();
+            RaiseDerivedPropertiesChanged();
         }
     }
 
@@ -183,13 +183,13 @@ public class ApplicationTile : Labs.Client.Products.Application
     {
         AppServices.GetService<IAutoLaunchService>().Add(Id);
         // The auto-launch state is held by the service, so the bindings are refreshed by hand.
-        Rpc();
+        RaiseDerivedPropertiesChanged();
     }
 
     public void UnAutoLaunch()
     {
         AppServices.GetService<IAutoLaunchService>().Remove(Id);
-        Rpc();
+        RaiseDerivedPropertiesChanged();
     }
 
     public bool IsIxnotroOrQr()
@@ -302,7 +302,7 @@ public class ApplicationTile : Labs.Client.Products.Application
     /// Raises change notifications for every derived property. A new computed property must be
     /// added here or its bindings go stale.
     /// </summary>
-    public void Rpc()
+    public void RaiseDerivedPropertiesChanged()
     {
         RaisePropertyChanged(nameof(IsAutoLaunch));
         RaisePropertyChanged(nameof(HasBetaDownloadUrlAndBetaEnabled));
