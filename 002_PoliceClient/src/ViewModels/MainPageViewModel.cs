@@ -761,14 +761,14 @@ namespace Police.Client.ViewModels
             }
 
             // Start pinned tiles loading in background
-            var pinnedTask = RpcPinnedOptimizedAsync();
+            var pinnedTask = LoadPinnedOptimizedAsync();
 
             // Start parallel operations for optimal startup time
             var titleTask = AppServices.GetService<ITitleBarService>().GetFullTitleAsync();
             var backgroundTask = RegisterBackgroundTask();
-            var userNameTask = RpcUserNameOptimizedAsync();
+            var userNameTask = LoadUserNameOptimizedAsync();
             var imagesTask = SetImagesOptimizedAsync();
-            var appTypesTask = RpcApplicationTypesOptimizedAsync();
+            var appTypesTask = LoadApplicationTypesOptimizedAsync();
 
             // Update connection status immediately (lightweight)
             ConnectionStatus.UpdateAsync(AppServices.GetService<IInternetStatusService>());
@@ -857,7 +857,7 @@ namespace Police.Client.ViewModels
         /// <summary>
         /// Pinned applications loading with a timeout.
         /// </summary>
-        private async Task RpcPinnedOptimizedAsync()
+        private async Task LoadPinnedOptimizedAsync()
         {
 
 
@@ -914,7 +914,7 @@ namespace Police.Client.ViewModels
         /// <summary>
         /// Optimized user name loading with lightweight polling.
         /// </summary>
-        private async Task RpcUserNameOptimizedAsync()
+        private async Task LoadUserNameOptimizedAsync()
         {
             // The user name is raised once right away and again when the officials list appears,
             // so the display can move from a fallback name to the resolved one.
@@ -946,7 +946,7 @@ namespace Police.Client.ViewModels
         /// <summary>
         /// Application types loading with a timeout.
         /// </summary>
-        private async Task RpcApplicationTypesOptimizedAsync()
+        private async Task LoadApplicationTypesOptimizedAsync()
         {
             // FilteredApps is filled from the current tiles at once and filled again when setup
             // finishes. The lists are checked every 500 ms for at most 15 s, which is about 30
@@ -1296,7 +1296,7 @@ namespace Police.Client.ViewModels
         {
             IEnumerable<string> appsUsed;
 
-            var remainingModerApps = new List<ApplicationTile>();
+            var remainingApps = new List<ApplicationTile>();
 
             if (isShowGroup == true)
             {
@@ -1306,7 +1306,7 @@ namespace Police.Client.ViewModels
                 .Union(CommonApplicationTiles).Union(RecommendedApplicationTiles)
                 .Select(x => x.Id);
 
-                remainingModerApps.AddRange(FilteredApps.Where(x => !appsUsed.Contains(x.Id)));
+                remainingApps.AddRange(FilteredApps.Where(x => !appsUsed.Contains(x.Id)));
             }
             else
             {
@@ -1317,10 +1317,10 @@ namespace Police.Client.ViewModels
                     .Union(ITApplicationTiles_Suite).Union(FireApplicationTiles_Suite).Union(WarrantsApplicationTiles_Suite)
                 .Select(x => x.Id);
 
-                remainingModerApps.AddRange(FilteredApps.Where(x => !appsUsed.Contains(x.Id)));
+                remainingApps.AddRange(FilteredApps.Where(x => !appsUsed.Contains(x.Id)));
             }
 
-            return remainingModerApps;
+            return remainingApps;
         }
 
         /// <summary>
