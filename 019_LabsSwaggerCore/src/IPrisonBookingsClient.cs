@@ -7,7 +7,7 @@ namespace Labs.Swagger.Core
     public partial interface IPrisonBookingsClient
     {
         /// <returns>Success</returns>
-        /// <exception cref="NSwagException">A server side error occurred.</exception>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
         public System.Threading.Tasks.Task<FileResponse> PostJailBookingsAsync(System.Collections.Generic.IEnumerable<PrisonBooking> prisonBookings, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
     }
 
