@@ -1,5 +1,5 @@
 // Stand-in for the program's internet status service (002 NetworkStatusService), which asks the
-// Windows network information (plan D11). A run here talks only to the stand-in API server on
+// Windows network information. A run here talks only to the stand-in API server on
 // this machine, so it answers that there is a connection.
 using Labs.Client.Interfaces;
 

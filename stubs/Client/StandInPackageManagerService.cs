@@ -1,5 +1,5 @@
 // Stand-in for the program's package manager service (002 PackageManagerService), which reads the
-// installed MSIX packages from the Windows package manager (plan D11). No package is installed
+// installed MSIX packages from the Windows package manager. No package is installed
 // here, so no tile gets an installed version; the members the tested paths do not call throw.
 using Police.Web.Enums;
 using Police.Web.Interfaces;

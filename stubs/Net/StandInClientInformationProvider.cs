@@ -1,6 +1,6 @@
 // Stand-in for the one part of the program's client information provider (015
 // AddUserDetailsInitializer, over 013 ClientInformationProvider) that needs Windows: the version,
-// which it reads from the Windows package identity that a run here does not have (plan D11). The
+// which it reads from the Windows package identity that a run here does not have. The
 // name and application id are the program's own; the version is the program assembly's.
 using Labs.Client.Net;
 

@@ -14,7 +14,7 @@ namespace Police365.Tests;
 
 /// <summary>
 /// Builds the service provider through AppServicesExtentions.Setup with the registrations the
-/// program makes for HTTP clients, and the stand-ins of plan D11 in place of sign-in and Windows.
+/// program makes for HTTP clients, and the stand-ins in place of sign-in and Windows.
 /// Each setup starts a fresh stand-in API server on a free local port and points the Start
 /// service setting at it, so base addresses come from its Start service. The cache is 014's
 /// InMemoryCache in place of the file cache, emptied by each setup; it is registered for every
