@@ -111,10 +111,10 @@ public sealed class AvailableUpdateDisplayItem : ViewModelBase
 		Labs.Client.Products.Application application = Tile;
 		// Example output: "1. Name (1.0 -> 2.0)". A missing installed version shows "Unknown" and
 		// a missing target version shows "Latest".
-		string text = ((!string.IsNullOrWhiteSpace(Tile?.CurrentInstalledVersion)) ? Tile.CurrentInstalledVersion : "Unknown");
-		string text2 = (string.IsNullOrWhiteSpace(application?.CurrentVersion) ? "Latest" : application.CurrentVersion);
-		string text3 = (string.IsNullOrWhiteSpace(application?.DisplayName) ? "Unknown Application" : application.DisplayName);
-		DisplayText = (index.HasValue ? $"{index.Value}. {text3} ({text} -> {text2})" : $"{text3} ({text} -> {text2})");
+		string installedVersion = ((!string.IsNullOrWhiteSpace(Tile?.CurrentInstalledVersion)) ? Tile.CurrentInstalledVersion : "Unknown");
+		string targetVersion = (string.IsNullOrWhiteSpace(application?.CurrentVersion) ? "Latest" : application.CurrentVersion);
+		string displayName = (string.IsNullOrWhiteSpace(application?.DisplayName) ? "Unknown Application" : application.DisplayName);
+		DisplayText = (index.HasValue ? $"{index.Value}. {displayName} ({installedVersion} -> {targetVersion})" : $"{displayName} ({installedVersion} -> {targetVersion})");
 	}
 
 	public void SetInstalling()

@@ -110,7 +110,7 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 	{
 		// With no marshaller the fallback returns false, so InvokeOnUiThread runs every action
 		// inline on the calling thread.
-		_marshalToUiThread = marshalToUiThread ?? ((Func<Action, bool>)((Action _) => false));
+		_marshalToUiThread = marshalToUiThread ?? ((Action _) => false);
 		// Numbers are assigned before filtering, so if tile 2 has no download URL the list shows
 		// "1." and "3."; they follow the input order, not the visible position.
 		Updates = new ObservableCollection<AvailableUpdateDisplayItem>((availableUpdates ?? Array.Empty<ApplicationTile>()).Select((ApplicationTile tile, int index) => new AvailableUpdateDisplayItem(index + 1, tile)).Where((AvailableUpdateDisplayItem x) => x.CanInstall));
@@ -196,7 +196,7 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 			{
 				// On retry the existing package is removed first, except for the item with Id
 				// "rms". A failed removal is only logged and the install still goes ahead.
-				if (isRetry && !string.IsNullOrWhiteSpace(update.Tile?.FullName) && !((Labs.Client.Products.Application)update.Tile).Id.Equals("rms", StringComparison.OrdinalIgnoreCase))
+				if (isRetry && !string.IsNullOrWhiteSpace(update.Tile?.FullName) && !update.Tile.Id.Equals("rms", StringComparison.OrdinalIgnoreCase))
 				{
 					try
 					{
@@ -209,11 +209,7 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 					}
 					catch (Exception ex2)
 					{
-						ILogger logger2 = base.Logger;
-						if (logger2 != null)
-						{
-							logger2.LogException(ex2, "", "Failed to uninstall " + update.DisplayText + " before retry", "C:\\Agent\\_work\\1560\\s\\src\\Client\\Start365WinUI\\Police.Client\\ViewModels\\AvailableUpdatesDialogViewModel.cs", 212, "InstallUpdatesAsync");
-						}
+						Logger?.LogException(ex2, "", "Failed to uninstall " + update.DisplayText + " before retry", "C:\\Agent\\_work\\1560\\s\\src\\Client\\Start365WinUI\\Police.Client\\ViewModels\\AvailableUpdatesDialogViewModel.cs", 212, "InstallUpdatesAsync");
 					}
 				}
 				if (!Uri.TryCreate(update.DownloadUrl, UriKind.Absolute, out var appInstallerUri))
@@ -279,11 +275,7 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 				update.SetFailed(text);
 				OverallStatusText = "Unable to install " + update.DisplayText;
 				OverallProgressText = text;
-				ILogger logger = base.Logger;
-				if (logger != null)
-				{
-					logger.LogException(ex, "", "Update install not completed for " + update.DisplayText, "C:\\Agent\\_work\\1560\\s\\src\\Client\\Start365WinUI\\Police.Client\\ViewModels\\AvailableUpdatesDialogViewModel.cs", 270, "InstallUpdatesAsync");
-				}
+				Logger?.LogException(ex, "", "Update install not completed for " + update.DisplayText, "C:\\Agent\\_work\\1560\\s\\src\\Client\\Start365WinUI\\Police.Client\\ViewModels\\AvailableUpdatesDialogViewModel.cs", 270, "InstallUpdatesAsync");
 			}
 		}
 		// Set after the loop, so the bar reads 100% even when every item failed.
@@ -308,10 +300,10 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 	private void UpdatePrimaryActionState()
 	{
 		// Failed items show "Retry", not "Installed", so they keep the batch action available.
-		bool flag = Updates.Any((AvailableUpdateDisplayItem x) => x.CanInstall && x.InstallButtonText != "Installed");
-		IsInstallationComplete = !flag;
-		IsPrimaryButtonEnabled = flag;
-		PrimaryButtonText = (flag ? "Install All" : "Installed");
+		bool hasPendingUpdates = Updates.Any((AvailableUpdateDisplayItem x) => x.CanInstall && x.InstallButtonText != "Installed");
+		IsInstallationComplete = !hasPendingUpdates;
+		IsPrimaryButtonEnabled = hasPendingUpdates;
+		PrimaryButtonText = (hasPendingUpdates ? "Install All" : "Installed");
 	}
 
 	private void UpdateOverallProgress(int completedCount, int failedCount, int totalCount, double currentPercentage, string currentState, string currentApp)
@@ -323,8 +315,8 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 			return;
 		}
 		// For item 2 of 4 at 50%: (1 + 0.5) / 4 * 100 = 37.5%.
-		double num = (double)(completedCount + failedCount + currentPercentage / 100.0) / (double)totalCount * 100.0;
-		double value = Math.Max(0.0, Math.Min(100.0, num));
+		double progress = (completedCount + failedCount + currentPercentage / 100.0) / totalCount * 100.0;
+		double value = Math.Max(0.0, Math.Min(100.0, progress));
 		// The value is clamped to 0 to 100 and never lowered, so a reported percentage that drops
 		// back does not move the bar backwards.
 		OverallProgressValue = Math.Max(OverallProgressValue, value);
@@ -335,8 +327,8 @@ public sealed class AvailableUpdatesDialogViewModel : ViewModelBase
 	{
 		if (totalUnits > 0)
 		{
-			double num = ((double)completedUnits / (double)totalUnits);
-			double value = Math.Max(0.0, Math.Min(100.0, num * 100.0));
+			double share = (double)completedUnits / totalUnits;
+			double value = Math.Max(0.0, Math.Min(100.0, share * 100.0));
 			OverallProgressValue = Math.Max(OverallProgressValue, value);
 		}
 	}
