@@ -48,7 +48,7 @@ namespace GARDETOR.Framework
 
         public async Task RemoveAsync(string key)
         {
-            var r = inMemoryCache.TryRemove(key, out var _);
+            inMemoryCache.TryRemove(key, out _);
         }
     }
 }

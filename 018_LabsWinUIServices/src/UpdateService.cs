@@ -227,8 +227,7 @@ namespace Labs.WinUI.Services
                 throw new KeyNotFoundException("No Package Version Detected.");
             }
 
-            var packageVersion = System.Version.Parse($"{version.Major}.{version.Minor}.{version.Build}.{version.Revision}");
-            return packageVersion;
+            return System.Version.Parse($"{version.Major}.{version.Minor}.{version.Build}.{version.Revision}");
         }
 
         static async Task OpenInstallerAsync(Application application)

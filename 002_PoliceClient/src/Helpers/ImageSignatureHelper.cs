@@ -19,7 +19,7 @@ public static class ImageSignatureHelper
             [0x47, 0x49, 0x46, 0x38, 0x37 or 0x39, 0x61, ..] => ("gif", "image/gif"),
             [0x42, 0x4D, ..] => ("bmp", "image/bmp"),
             [0x52, 0x49, 0x46, 0x46, _, _, _, _, 0x57, 0x45, 0x42, 0x50, ..] => ("webp", "image/webp"),
-            _ => ((string)null, (string)null),
+            _ => (null, null),
         };
         return format != null;
     }

@@ -137,18 +137,6 @@ public class ProtocolService : IProtocolService
 
     public async Task NcicAsync(ApplicationTile tile, Person person)
     {
-        // This object is filled but only its property names are used below; the values are read
-        // from person again.
-        var parameters = new NCICPersonProtocolParameter
-        {
-            FirstName = person.GivenName,
-            LastName = person.Surname,
-            DateOfBirth = person.BirthDate?.ToString(),
-            Sex = person.Gender,
-            Race = person.Race,
-            Oln = person.DriversLicenseNumber,
-            OlnState = person.DriversLicenseState
-        };
         // Stripping every "?" turns "app:?" into "app:" so the path reads "app:person?". Any "?"
         // elsewhere in the protocol is removed too.
         string protocol = GetSafeSuffixProtocol(tile).Replace("?","") + $"person?";
@@ -156,8 +144,7 @@ public class ProtocolService : IProtocolService
         // the query.
         if (!string.IsNullOrWhiteSpace(person.GivenName)) protocol = protocol + $"{nameof(NCICPersonProtocolParameter.FirstName)}={ person.GivenName}&";
         if (!string.IsNullOrWhiteSpace(person.Surname)) protocol = protocol + $"{nameof(NCICPersonProtocolParameter.LastName)}={ person.Surname}&";
-        // This writes BirthDate through interpolation rather than the DateOfBirth string above,
-        // both of which use the current culture's format.
+        // BirthDate is written through interpolation, in the current culture's format.
         if (person.BirthDate is not null) protocol = protocol + $"{nameof(NCICPersonProtocolParameter.DateOfBirth)}={ person.BirthDate}&";
         if (!string.IsNullOrWhiteSpace(person.Gender)) protocol = protocol + $"{nameof(NCICPersonProtocolParameter.Sex)}={ person.Gender}&";
         if (!string.IsNullOrWhiteSpace(person.Race)) protocol = protocol + $"{nameof(NCICPersonProtocolParameter.Race)}={ person.Race}&";

@@ -114,7 +114,7 @@ namespace Police.Web.Services
                 CurrentSelectedGroup = CurrentSelectedGroup,
             };
 
-            await _cacheService.SetAsync((object)value, cacheKey);
+            await _cacheService.SetAsync(value, cacheKey);
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace Police.Web.Services
 
         public static async Task CacheApplicationTilesAsync()
         {
-            await _cacheService.SetAsync((object)ApplicationTiles, _applicationsJson);
+            await _cacheService.SetAsync(ApplicationTiles, _applicationsJson);
         }
 
         public static bool IsSetup { get; set; }
