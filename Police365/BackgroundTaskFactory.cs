@@ -6,7 +6,7 @@ using WinRT;
 namespace Police365;
 
 /// <summary>
-/// The COM class factory of one background task class of 007 (Police.Background), which
+/// The COM class factory of one background task class of Police.Background, which
 /// PackageManagerService registers by CLSID. Program.Main registers one per task class when COM
 /// starts the program as the tasks' server (Package.appxmanifest).
 /// </summary>

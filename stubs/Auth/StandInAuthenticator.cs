@@ -1,4 +1,4 @@
-// Stand-in for the Azure AD sign-in (013 Authenticator over MSAL), which is not rebuilt here.
+// Stand-in for the Azure AD sign-in (Labs.Client.Services Authenticator over MSAL), which is not rebuilt here.
 // It signs nobody in: it hands out an unsigned JWT that carries the claims the program reads.
 using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;

@@ -1,6 +1,6 @@
-// Stand-in for the program's cache collection service (002 CacheCollectionService), which wraps a
-// source in the file cache (002 FileSystemCache, Windows.Storage). It wraps it the same
-// way in 014's InMemoryCache, which the tests also register as the ICache.
+// Stand-in for the program's cache collection service (Police.Client CacheCollectionService),
+// which wraps a source in the file cache (Police.Client FileSystemCache, Windows.Storage). It wraps
+// it the same way in GARDETOR.Framework's InMemoryCache, which the tests also register as the ICache.
 using GARDETOR.Framework;
 using Police.Base.Interfaces;
 

@@ -1,4 +1,4 @@
-// Stand-in for the program's download service (002 DownloadService), which keeps the tile icons in
+// Stand-in for the program's download service (Police.Client DownloadService), which keeps the tile icons in
 // the Windows local folder and the last download date in its local settings. It keeps
 // the date in memory, has no icon cache and downloads nothing; installers are not run here.
 using Police.Web.Interfaces;

@@ -1,4 +1,4 @@
-// Stand-in for the program's internet status service (002 NetworkStatusService), which asks the
+// Stand-in for the program's internet status service (Police.Client NetworkStatusService), which asks the
 // Windows network information. A run here talks only to the stand-in API server on
 // this machine, so it answers that there is a connection.
 using Labs.Client.Interfaces;

@@ -1,4 +1,4 @@
-// Stand-in for the program's package manager service (002 PackageManagerService), which reads the
+// Stand-in for the program's package manager service (Police.Client PackageManagerService), which reads the
 // installed MSIX packages from the Windows package manager. No package is installed
 // here, so no tile gets an installed version; the members the tested paths do not call throw.
 using Police.Web.Enums;

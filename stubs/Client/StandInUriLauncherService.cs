@@ -1,4 +1,4 @@
-// Stand-in for the program's URI launcher (002 UriLauncherService), which hands links to Windows
+// Stand-in for the program's URI launcher (Police.Client UriLauncherService), which hands links to Windows
 // to open in the app registered for their scheme. It keeps the links it is given, in
 // order, and answers that every scheme has an app.
 using Police.Base.Interfaces;

@@ -1,4 +1,4 @@
-// Stand-in for the program's mode service (002 ModeSelectionService), which keeps the mode in
+// Stand-in for the program's mode service (Police.Client ModeSelectionService), which keeps the mode in
 // mode.txt in the Windows local folder or else asks the user. It keeps the mode in
 // memory and starts at "live", a mode of stubs/ApiServer/Data/start.app.json.
 using Labs.Client.Net;

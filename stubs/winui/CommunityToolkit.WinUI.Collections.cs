@@ -1,5 +1,5 @@
 // Replacement for AdvancedCollectionView of CommunityToolkit.WinUI.Collections (not served here),
-// with the members 020_LabsWinUIUI uses: a live view of a list that shows the items passing Filter,
+// with the members Labs.WinUI.UI uses: a live view of a list that shows the items passing Filter,
 // in the list's order, and filters again when the list changes, when Filter is set, or when an item
 // changes a property named by ObserveFilterProperty.
 using System.Collections;

@@ -1,5 +1,5 @@
 // Replacement for HeaderedContentControl of CommunityToolkit.WinUI.Controls.HeaderedControls (not
-// served here), with the member 020_LabsWinUIUI uses: a content control with a Header.
+// served here), with the member Labs.WinUI.UI uses: a content control with a Header.
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 

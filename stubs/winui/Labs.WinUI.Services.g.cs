@@ -1,4 +1,4 @@
-// Stand-in for the XAML compiler's output for PdfViewerDialog (018_LabsWinUIServices; the markup
+// Stand-in for the XAML compiler's output for PdfViewerDialog (Labs.WinUI.Services; the markup
 // compiler does not run on Linux): InitializeComponent loads its .xaml, which ships under
 // Labs.WinUI.Services/ in the output folder, and looks up its x:Name field. Nothing else.
 using Microsoft.UI.Xaml;

@@ -1,4 +1,4 @@
-// Stand-in for the XAML compiler's output for the XAML-backed classes of 020_LabsWinUIUI (the
+// Stand-in for the XAML compiler's output for the XAML-backed classes of Labs.WinUI.UI (the
 // markup compiler does not run on Linux): InitializeComponent loads each .xaml, which ships under
 // Labs.WinUI.UI/ in the output folder, and the x:Name fields that the code-behind uses are looked
 // up after loading. Nothing else.

@@ -1,5 +1,5 @@
 // Replacement for Behavior<T> of Microsoft.Xaml.Behaviors.WinUI.Managed (not served here), with
-// the members the behaviors of 020_LabsWinUIUI use: Attach sets AssociatedObject and calls
+// the members the behaviors of Labs.WinUI.UI use: Attach sets AssociatedObject and calls
 // OnAttached, Detach calls OnDetaching and clears it.
 using Microsoft.UI.Xaml;
 

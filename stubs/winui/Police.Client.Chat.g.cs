@@ -1,4 +1,4 @@
-// Stand-in for the XAML compiler's output for the chat and DEMS views of 002_PoliceClient (the
+// Stand-in for the XAML compiler's output for the chat and DEMS views of Police.Client (the
 // markup compiler does not run on Linux): InitializeComponent loads each .xaml, which ships under
 // Police.Client/ in the output folder, and the x:Name fields that the code-behind uses are looked
 // up after loading; a class whose code-behind names no base gets the base its .xaml root gives.

@@ -16,7 +16,7 @@ namespace Police365.Tests;
 /// Builds the service provider through AppServicesExtentions.Setup with the registrations the
 /// program makes for HTTP clients, and the stand-ins in place of sign-in and Windows.
 /// Each setup starts a fresh stand-in API server on a free local port and points the Start
-/// service setting at it, so base addresses come from its Start service. The cache is 014's
+/// service setting at it, so base addresses come from its Start service. The cache is GARDETOR.Framework's
 /// InMemoryCache in place of the file cache, emptied by each setup; it is registered for every
 /// test, as Police.Web.Services.Lists takes its cache services once, when it is first used.
 /// </summary>
