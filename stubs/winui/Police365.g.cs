@@ -1,4 +1,4 @@
-// Stand-in for the XAML compiler's output for the XAML-backed classes of 009_Police365 (the
+// Stand-in for the XAML compiler's output for the XAML-backed classes of Police365 (the
 // markup compiler does not run on Linux): InitializeComponent loads each .xaml, which ships at the
 // root of the output folder (the program's own), and the x:Name fields that the code-behind uses
 // are looked up after loading. Nothing else.
