@@ -130,7 +130,10 @@ internal class WebView2AuthenticationUi : ICustomWebUi
                     webView2.CoreWebView2.NewWindowRequested += (sender, args) =>
                     {
                         // New window requests (such as 'Sign in with a different account') should open in the WebView.
-                        args.NewWindow = sender;
+                        // A navigated WebView can't be the new window, so the request is handled here
+                        // and its page loads in this one.
+                        args.Handled = true;
+                        sender.Navigate(args.Uri);
                     };
 
                     webView2.CoreWebView2.ContextMenuRequested += (CoreWebView2 sender, CoreWebView2ContextMenuRequestedEventArgs args) =>
